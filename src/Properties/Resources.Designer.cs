@@ -1,4 +1,4 @@
-namespace Properties {
+namespace bravedor.Properties {
     /// <summary>
     ///   Một lớp chuỗi được đánh dấu kiểu cường ép,...
     /// </summary>
@@ -26,7 +26,7 @@ namespace Properties {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Properties.Resources", typeof(Resources).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("bravedor.Properties.Resources", typeof(Resources).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
@@ -50,6 +50,75 @@ namespace Properties {
         internal static System.Drawing.Bitmap navBarItem18_SmallImage {
             get {
                 object obj = ResourceManager.GetObject("navBarItem18_SmallImage", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static System.Drawing.Bitmap _1402868563_Load {
+            get {
+                object obj = ResourceManager.GetObject("_1402868563_Load", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap _1402868805_document_edit {
+            get {
+                object obj = ResourceManager.GetObject("_1402868805_document_edit", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap _1402869475_Person {
+            get {
+                object obj = ResourceManager.GetObject("_1402869475_Person", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap _1403046778_Comment {
+            get {
+                object obj = ResourceManager.GetObject("_1403046778_Comment", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap _1404246613_red_monster_happy {
+            get {
+                object obj = ResourceManager.GetObject("_1404246613_red_monster_happy", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap _1404251002_list {
+            get {
+                object obj = ResourceManager.GetObject("_1404251002_list", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap _1404453228_Report {
+            get {
+                object obj = ResourceManager.GetObject("_1404453228_Report", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap _1405071532_yahoo {
+            get {
+                object obj = ResourceManager.GetObject("_1405071532_yahoo", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap cloud_database_24 {
+            get {
+                object obj = ResourceManager.GetObject("cloud_database_24", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap gift_box_32 {
+            get {
+                object obj = ResourceManager.GetObject("gift_box_32", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

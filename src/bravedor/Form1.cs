@@ -6,21 +6,12 @@ using DevExpress.XtraNavBar;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
-using quatest.IntemInfo;
-using quatest.Balllist;
-using quatest.BombConfig;
-using quatest.NpcInfos;
-using quatest.ServerList;
-using quatest.PVEInfos;
-using quatest.MapInfos;
+using IntemInfo = ItemInfo;
 using DevExpress.XtraTab;
 using System.Diagnostics;
-using quatest.ClsConfig;
-using bravedor.Bussiness;
 using System.Security.Cryptography;
 using Bussiness;
 using System.Management;
-using bravedor.Class;
 
 namespace bravedor
 {

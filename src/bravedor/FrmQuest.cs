@@ -1,4 +1,3 @@
-using BaseUI;
 using Bussiness;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -452,6 +452,7 @@ namespace bravedor
             this.btnCancel.Size = new System.Drawing.Size(75, 23);
             this.btnCancel.TabIndex = 98;
             this.btnCancel.Text = "Thoát";
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnSave
             // 
@@ -460,6 +461,7 @@ namespace bravedor
             this.btnSave.Size = new System.Drawing.Size(75, 23);
             this.btnSave.TabIndex = 99;
             this.btnSave.Text = "Lưu";
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // FrmQuest_Goods
             // 
@@ -471,6 +473,7 @@ namespace bravedor
             this.Controls.Add(this.groupControl1);
             this.Name = "FrmQuest_Goods";
             this.Text = "Quest_Goods";
+            this.Load += new System.EventHandler(this.FrmQuest_Goods_Load);
             this.Load += new System.EventHandler(this.FrmQuest_Goods_Load_1);
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).EndInit();
             this.groupControl1.ResumeLayout(false);

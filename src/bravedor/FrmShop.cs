@@ -1,4 +1,3 @@
-using Bussiness.BaseInfo;
 using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;

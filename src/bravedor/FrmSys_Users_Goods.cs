@@ -101,7 +101,7 @@ namespace bravedor
             // The image is downloaded synchronously on the UI thread during Load, so the form does
             // not show until the download returns or throws.
             pictureBox1.Image = Utils.ToImage(wc.DownloadData(
-            DDTankUtils.ConvertImages(m_info_IMG.CategoryID, m_info_IMG.Pic, m_info_IMG.NeedSex.ToString(), m_info_IMG.TemplateID)));
+            FenviLixUtils.ConvertImages(m_info_IMG.CategoryID, m_info_IMG.Pic, m_info_IMG.NeedSex.ToString(), m_info_IMG.TemplateID)));
             // Binds the record's fields into the layout group's editors.
             Utils.LoadInfo<Sys_Users_Goods_Info>(layoutControlGroup1, m_info);
         }

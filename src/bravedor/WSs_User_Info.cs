@@ -505,7 +505,7 @@ namespace bravedor
 		private DevExpress.XtraEditors.TextEdit textEdit1;
 		void SimpleButton1Click(object sender, EventArgs e)
 		{
-			string pass = DDTankUtils.CreateMD5Hash(this.textEdit1.Text);
+			string pass = FenviLixUtils.CreateMD5Hash(this.textEdit1.Text);
 			this.Password.Text = pass;
 			MessageBox.Show("Đã thêm mật khẩu vừa tạo Vào tài khoản trên");
 		}

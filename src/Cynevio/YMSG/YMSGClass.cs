@@ -9,7 +9,7 @@ namespace  Cynevio.YMSG
 {
     public class YMSGClass
     {
-        private string AE = 192.ToString() + ((char)128).ToString();
+        private string AE = ((char)192).ToString() + ((char)128).ToString();
         string Assemble(int Length)
         {
             // The length goes into two chars, high then low. For example, 300 becomes chars 1 and
@@ -30,11 +30,11 @@ namespace  Cynevio.YMSG
         {
             // Null user or password becomes empty and both are URL-escaped. The challenge is
             // appended as is. The token runs from "ymsgr=" to the newline.
-            return Utils.parseString(Web.DownloadData("https://login.yahoo.com/config/pwtoken_get?src=ymsgr&ts=&login=" + Uri.EscapeDataString(_strUser ?? "") + "&passwd=" + Uri.EscapeDataString(_strPass ?? "") + "&chal=" + _strChallenge), "ymsgr=", '\n');
+            return Utils.parseString(Web.DownloadData(System.Configuration.ConfigurationSettings.AppSettings["YahooTokenGet"] + "?src=ymsgr&ts=&login=" + Uri.EscapeDataString(_strUser ?? "") + "&passwd=" + Uri.EscapeDataString(_strPass ?? "") + "&chal=" + _strChallenge), "ymsgr=", '\n');
         }
         public string[] GetYTCrumb(string _strTocken)
         {
-            string _strText = Web.DownloadData("https://login.yahoo.com/config/pwtoken_login?src=ymsgr&ts=&token=" + _strTocken);
+            string _strText = Web.DownloadData(System.Configuration.ConfigurationSettings.AppSettings["YahooTokenLogin"] + "?src=ymsgr&ts=&token=" + _strTocken);
             // The order Y, T, crumb matches the parameters of GetLoginPacket. Each value ends at a
             // carriage return.
             return new string[] { Utils.parseString(_strText, "Y=", '\r'), Utils.parseString(_strText, "T=", '\r'), Utils.parseString(_strText, "crumb=", '\r') };
@@ -56,7 +56,7 @@ namespace  Cynevio.YMSG
             byte[] encBytes = Encoding.UTF8.GetBytes(Mess);
             Mess = "";
             for (int index = 0; index < encBytes.Length; index++) Mess += (char)encBytes[index];
-            string header = 90.ToString() + "UªV" + new string((char)0, 4);
+            string header = ((char)90).ToString() + "UªV" + new string((char)0, 4);
             string content = "0" + AE + UserName + AE + "1" + AE + UserName + AE + "5" + AE + UserTagert + AE + "97" + AE + "1" + AE + "14" + AE + Mess + AE + "1002" + AE + "1" + AE;
             return Assemble(content.Length) + "\u0006" + header + content;
         }
@@ -80,7 +80,7 @@ namespace  Cynevio.YMSG
             // characters after the marker are dropped.
             do
             {
-                string _str = Regex.Split(Web.DownloadData("http://vcs2.msg.yahoo.com/capacity"), "CS_IP_ADDRESS=")[1];
+                string _str = Regex.Split(Web.DownloadData(System.Configuration.ConfigurationSettings.AppSettings["YahooCapacity"]), "CS_IP_ADDRESS=")[1];
                 _strIP = _str.Substring(0, _str.Length - 2);
             } while (_strIP == "");
             return _strIP;

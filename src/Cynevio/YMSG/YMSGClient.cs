@@ -33,7 +33,7 @@ namespace Cynevio.YMSG
         public YMSGClient()
         {
             m_ymsgClass = new YMSGClass();
-            m_sktClient = new SocketClient(5050);
+            m_sktClient = new SocketClient(int.Parse(System.Configuration.ConfigurationSettings.AppSettings["YahooChatPort"]));
             m_sktClient.onConnect += OnConnected;
             m_sktClient.onDataArrival += OnReceived;
             m_dtMess = new DataTable();

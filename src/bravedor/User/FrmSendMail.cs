@@ -200,7 +200,7 @@ namespace bravedor.User
 						var pic = this.gridView1.GetFocusedRowCellValue(this.colPic).ToString();
 						var NeedSex = this.gridView1.GetFocusedRowCellValue(this.colNeedSex).ToString();
 						var CategoryID = Utils.ToInt(this.gridView1.GetFocusedRowCellValue(this.colCategoryID));
-						var stringPictuerBox = DDTankUtils.ConvertImages(CategoryID, pic, NeedSex, temlistID[i]);
+						var stringPictuerBox = FenviLixUtils.ConvertImages(CategoryID, pic, NeedSex, temlistID[i]);
 						var stringTenItem = this.gridView1.GetFocusedRowCellValue(this.colName).ToString();
 						this.listPictuerBox[i].Image = Utils.ToImage(this.client.DownloadData(stringPictuerBox));
 						this.listdel[i].Enabled = true;
@@ -245,6 +245,19 @@ namespace bravedor.User
 			
 		}
 
+		private void xoata_Click(object sender, EventArgs e)
+		{
+			// The button's index in listdel is the slot it clears: the slot is free again and its
+			// fields are back to the designer's values.
+			int i = Array.IndexOf(this.listdel, sender);
+			listChoose[i] = false;
+			temlistID[i] = 0;
+			this.listPictuerBox[i].Image = null;
+			this.listName[i].Text = "Tên";
+			this.listSoLuong[i].Text = this.listValiday[i].Text = this.listCH[i].Text = this.listAK[i].Text = this.listDF[i].Text = this.listAG[i].Text = this.listLK[i].Text = "";
+			this.listKhoa[i].Checked = false;
+		}
+
 		private void gridView1_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
 		{
 			try
@@ -259,7 +272,7 @@ namespace bravedor.User
 				var temPictuerBox = this.gridView1.GetFocusedRowCellValue(this.colPic).ToString();
 				var temNeedSex = this.gridView1.GetFocusedRowCellValue(this.colNeedSex).ToString();
 				var temTemplateID = Utils.ToInt(this.gridView1.GetFocusedRowCellValue(this.colTemplateID).ToString());
-				string s = DDTankUtils.ConvertImages(Utils.ToInt(temCategoryID), temPictuerBox,temNeedSex, temTemplateID);
+				string s = FenviLixUtils.ConvertImages(Utils.ToInt(temCategoryID), temPictuerBox,temNeedSex, temTemplateID);
 				// Any error while building or fetching the preview is ignored, so the previous
 				// preview image stays on screen.
 				this.pictureBox1.Image = Utils.ToImage(this.client.DownloadData(s));
@@ -987,6 +1000,7 @@ namespace bravedor.User
 			this.xoata_4.Size = new System.Drawing.Size(60, 23);
 			this.xoata_4.TabIndex = 116;
 			this.xoata_4.Text = "Xóa";
+			this.xoata_4.Click += new System.EventHandler(this.xoata_Click);
 			// 
 			// xoata_5
 			// 
@@ -995,6 +1009,7 @@ namespace bravedor.User
 			this.xoata_5.Size = new System.Drawing.Size(60, 23);
 			this.xoata_5.TabIndex = 115;
 			this.xoata_5.Text = "Xóa";
+			this.xoata_5.Click += new System.EventHandler(this.xoata_Click);
 			// 
 			// xoata_3
 			// 
@@ -1003,6 +1018,7 @@ namespace bravedor.User
 			this.xoata_3.Size = new System.Drawing.Size(60, 23);
 			this.xoata_3.TabIndex = 114;
 			this.xoata_3.Text = "Xóa";
+			this.xoata_3.Click += new System.EventHandler(this.xoata_Click);
 			// 
 			// xoata_2
 			// 
@@ -1011,6 +1027,7 @@ namespace bravedor.User
 			this.xoata_2.Size = new System.Drawing.Size(60, 23);
 			this.xoata_2.TabIndex = 113;
 			this.xoata_2.Text = "Xóa";
+			this.xoata_2.Click += new System.EventHandler(this.xoata_Click);
 			// 
 			// xoata_1
 			// 
@@ -1019,6 +1036,7 @@ namespace bravedor.User
 			this.xoata_1.Size = new System.Drawing.Size(60, 23);
 			this.xoata_1.TabIndex = 112;
 			this.xoata_1.Text = "Xóa";
+			this.xoata_1.Click += new System.EventHandler(this.xoata_Click);
 			// 
 			// groupBox1
 			// 

@@ -1,0 +1,101 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using bravedor.Khac;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using Xunit;
+
+namespace bravedor.Tests
+{
+    /// <summary>
+    /// The Yahoo bot screen against the SQL stand-in and the Yahoo Messenger stand-in (started by
+    /// stubs/standins.sh with bot id bravedor_bot and password botpass).
+    /// </summary>
+    public class YahooBotTests
+    {
+        const string Stand_in = "http://127.0.0.1:18091";
+
+        static string Get(string path)
+        {
+            using (WebClient web = new WebClient { Encoding = Encoding.UTF8 })
+                return web.DownloadString(Stand_in + path);
+        }
+
+        // An event of its own with the given codes, so that no other test's rows are involved.
+        static int NewEvent(params string[] codes)
+        {
+            int activeID = new Random().Next(100000, 999999);
+            Assert.True(new Active_Info { ActiveID = activeID, Title = "Yahoo" }.Create());
+            foreach (string code in codes)
+                Assert.True(new Active_Number_Info30 { AwardID = code + activeID, ActiveID = activeID }.Create());
+            return activeID;
+        }
+
+        static void SignIn(Yahoo form, int activeID, string password)
+        {
+            // Typing the event's id in the events grid's filter row leaves only that row, focused.
+            GridControl events = (GridControl)form.Controls.Find("gridControl1", true)[0];
+            events.Controls.OfType<TextBox>().First().Text = activeID.ToString();
+            form.Controls.Find("txtID", true)[0].Text = "bravedor_bot";
+            form.Controls.Find("txtPass", true)[0].Text = password;
+            ((SimpleButton)form.Controls.Find("btnLogin", true)[0]).PerformClick();
+        }
+
+        static string[] Replies(string nick, int count)
+        {
+            string[] lines = new string[0];
+            for (int i = 0; i < 200 && lines.Length < count; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+                lines = Get("/received?nick=" + nick).Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            }
+            return lines;
+        }
+
+        [Fact]
+        public void ANicksFirstMessageGetsAnUnsentCodeRecordedForItAndTheSecondTheSameCode()
+        {
+            int activeID = NewEvent("SENT", "FREE");
+            // SENT is already recorded for another nick, so FREE is the one unsent code.
+            Assert.True(new Yahoo_Info { NickName = "other", AwardID = activeID, Code = "SENT" + activeID }.Create());
+            string nick = "nick" + activeID;
+            Ui.Run(() =>
+            {
+                Yahoo form = Ui.Open(new Yahoo());
+                SignIn(form, activeID, "botpass");
+                Assert.Empty(Ui.Messages);
+
+                Get("/send?from=" + nick + "&text=xin%20code");
+                Assert.Equal(new[] { "Giftcode: FREE" + activeID }, Replies(nick, 1));
+                DataTable recorded = Yahoo_Data.GetListByAwardIDAndNickName(activeID, nick);
+                Assert.Equal("FREE" + activeID, recorded.Rows.Cast<DataRow>().Single()["Code"]);
+
+                Get("/send?from=" + nick + "&text=lan%20nua");
+                Assert.Equal(new[] { "Giftcode: FREE" + activeID, "Giftcode: FREE" + activeID }, Replies(nick, 2));
+                Assert.Single(Yahoo_Data.GetListByAwardIDAndNickName(activeID, nick).Rows);
+
+                ((SimpleButton)form.Controls.Find("btnLogout", true)[0]).PerformClick();
+            });
+        }
+
+        [Fact]
+        public void AWrongPasswordDoesNotSignIn()
+        {
+            int activeID = NewEvent();
+            Ui.Run(() =>
+            {
+                Yahoo form = Ui.Open(new Yahoo());
+                SignIn(form, activeID, "not the password");
+                Assert.Equal(new[] { "Đăng nhập thất bại" }, Ui.Messages);
+                Assert.Equal("signed out\n", Get("/status"));
+                Assert.True(form.Controls.Find("btnLogin", true)[0].Enabled);
+            });
+        }
+    }
+}
