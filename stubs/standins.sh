@@ -18,6 +18,8 @@ standin() { # name, ready text, command...
 standins_start() {
   local root; root=$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)
   mkdir -p "$STANDINS_DIR/sql"
+  # SQL Server stand-in: port, data folder (one SQLite file a database), schema scripts
+  standin sql "listening on" dotnet "$root/stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll" 11433 "$STANDINS_DIR/sql" "$root/sql"
   standin center "Center service stand-in on" dotnet "$root/stubs/CenterService/bin/Debug/net10.0/CenterService.dll" 18090
   standin resource "Serving HTTP" python3 "$root/stubs/resource/serve.py" 18080
   # Yahoo Messenger stand-in: bot id and password the bot signs in with, HTTP port, chat port

@@ -9,6 +9,14 @@ namespace bravedor
     /// </summary>
     public partial class Form1
     {
+        // The preview controls and folder these helpers use; the designer places none of them.
+        private System.Windows.Forms.ComboBox comboBox_Ball_BallAppearance;
+        private System.Windows.Forms.ComboBox comboBox_Ball_BallAppearance_Property;
+        private System.Windows.Forms.ComboBox comboBox_WeatherPreview_Rain_Snow_Sunny;
+        private System.Windows.Forms.PictureBox pictureBox_Preview_Appearance_Preview;
+        private System.Windows.Forms.PictureBox pictureBox_Appearance_Up;
+        private System.Windows.Forms.PictureBox pictureBox_Appearance_Down;
+        private string fileDir;
         #region 炮弹形状
         /// <summary>
         ///  可以加载出所有与之关联的炮弹的名称。

@@ -24,6 +24,7 @@ namespace bravedor
             this.navBarItem3 = new DevExpress.XtraNavBar.NavBarItem();
             this.navBarItem5 = new DevExpress.XtraNavBar.NavBarItem();
             this.navBarItem8 = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItem26 = new DevExpress.XtraNavBar.NavBarItem();
             this.dockManager1 = new DevExpress.XtraBars.Docking.DockManager(this.components);
             this.dockPanel1 = new DevExpress.XtraBars.Docking.DockPanel();
             this.dockPanel1_Container = new DevExpress.XtraBars.Docking.ControlContainer();
@@ -78,7 +79,8 @@ namespace bravedor
             this.navBarItem2,
             this.navBarItem3,
             this.navBarItem5,
-            this.navBarItem8});
+            this.navBarItem8,
+            this.navBarItem26});
             this.navBarControl1.Location = new System.Drawing.Point(3, 0);
             this.navBarControl1.Name = "navBarControl1";
             this.navBarControl1.OptionsNavPane.ExpandedWidth = 133;
@@ -96,7 +98,8 @@ namespace bravedor
             new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItem2),
             new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItem3),
             new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItem5),
-            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItem8)});
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItem8),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItem26)});
             this.navBarGroup1.Name = "navBarGroup1";
             // 
             // navBarItem1
@@ -133,6 +136,13 @@ namespace bravedor
             this.navBarItem8.ImageOptions.SmallImage = global::bravedor.Properties.Resources._1402868805_document_edit;
             this.navBarItem8.Name = "navBarItem8";
             this.navBarItem8.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.navBarItem8_LinkClicked_1);
+            // 
+            // navBarItem26
+            // 
+            this.navBarItem26.Caption = "Sửa item phó bản";
+            this.navBarItem26.ImageOptions.SmallImage = global::bravedor.Properties.Resources._1402868805_document_edit;
+            this.navBarItem26.Name = "navBarItem26";
+            this.navBarItem26.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.navBarItem4_LinkClicked);
             // 
             // dockManager1
             // 
@@ -390,7 +400,8 @@ namespace bravedor
             this.navBarControl6.Items.AddRange(new DevExpress.XtraNavBar.NavBarItem[] {
             this.navBarItem22,
             this.navBarItem23,
-            this.navBarItem25});
+            this.navBarItem25,
+            this.navBarItem9});
             this.navBarControl6.Location = new System.Drawing.Point(348, 23);
             this.navBarControl6.Name = "navBarControl6";
             this.navBarControl6.OptionsNavPane.ExpandedWidth = 175;
@@ -406,7 +417,8 @@ namespace bravedor
             this.navBarGroup6.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {
             new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItem22),
             new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItem23),
-            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItem25)});
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItem25),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItem9)});
             this.navBarGroup6.Name = "navBarGroup6";
             // 
             // navBarItem22
@@ -435,6 +447,7 @@ namespace bravedor
             this.navBarItem9.Caption = "Quản Lý Khóa Nick";
             this.navBarItem9.ImageOptions.ImageUri.Uri = "Close;Size32x32;Office2013";
             this.navBarItem9.Name = "navBarItem9";
+            this.navBarItem9.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.navBarItem9_LinkClicked);
             // 
             // Form1
             // 
@@ -479,6 +492,7 @@ namespace bravedor
         private DevExpress.XtraNavBar.NavBarGroup navBarGroup3;
         private DevExpress.XtraNavBar.NavBarItem navBarItem7;
         private DevExpress.XtraNavBar.NavBarItem navBarItem8;
+        private DevExpress.XtraNavBar.NavBarItem navBarItem26;
         private System.Windows.Forms.Timer timer1;
         private DevExpress.XtraNavBar.NavBarControl navBarControl1;
         private DevExpress.XtraNavBar.NavBarControl navBarControl5;

@@ -137,6 +137,7 @@ namespace bravedor
                 {
                     WebClient client = new WebClient();
                     client.Headers.Add("User-Agent", "Mozilla/5.0 (Windows NT 6.1; Win64; x64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/46.0.2490.33 Safari/537.36");
+                    taothumuc(Path.GetDirectoryName(duongdanluu));
                     client.DownloadFile(duongdandown, duongdanluu);
                     PathMgr.IsdownloadOK = true;
                 }
@@ -151,6 +152,7 @@ namespace bravedor
                 {
                     WebClient client = new WebClient();
                     client.Headers.Add("User-Agent", "Mozilla/5.0 (Windows NT 6.1; Win64; x64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/46.0.2490.33 Safari/537.36");
+                    taothumuc(Path.GetDirectoryName(duongdanluu));
                     client.DownloadFile(duongdandown, duongdanluu);
                 }
                 catch (Exception ex)

@@ -66,7 +66,15 @@ namespace DevExpress.XtraEditors
         public event EventHandler EditValueChanged;
         protected void RaiseEditValueChanged() { if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty); }
         internal virtual bool TextIsValue { get { return true; } }
-        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); if (TextIsValue) RaiseEditValueChanged(); }
+        protected override void OnTextChanged(EventArgs e)
+        {
+            // A binding that cannot parse the text (e.g. "4x" for a number) keeps the last good value
+            // in the bound object; the box turns pink until the text parses.
+            try { base.OnTextChanged(e); Props.Box.BackColor = SystemColors.Window; }
+            catch (ArgumentException) { Props.Box.BackColor = Color.MistyRose; }
+            catch (FormatException) { Props.Box.BackColor = Color.MistyRose; }
+            if (TextIsValue) RaiseEditValueChanged();
+        }
     }
 
     public class TextEdit : BaseEdit
@@ -207,9 +215,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public class LookUpColumnInfo
     {
-        public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
-        public string FieldName { get; private set; }
-        public string Caption { get; private set; }
+        public LookUpColumnInfo(string fieldName, string caption) { }
     }
 }
 

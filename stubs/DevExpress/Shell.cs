@@ -133,7 +133,7 @@ namespace DevExpress.XtraTab
     public class XtraTabControl : Control, ISupportInitialize
     {
         private readonly TabControl tabs = new TabControl { Dock = DockStyle.Fill };
-        private readonly Button close = new Button { Text = "×", Size = new Size(22, 20), FlatStyle = FlatStyle.Flat };
+        private readonly Button close = new Button { Text = "X", Size = new Size(22, 20), FlatStyle = FlatStyle.Flat };
         private readonly XtraTabPageCollection pages;
 
         public XtraTabControl()

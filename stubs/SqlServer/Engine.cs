@@ -161,11 +161,11 @@ namespace SqlServerStandIn
             int paren = t.IndexOf('(');
             if (paren >= 0) t = t.Substring(0, paren);
             t = t.Trim();
-            var col = new Column { Name = name };
+            var col = new Column { Name = name.Contains("(") ? "" : name };   // expressions have no name
             bool expression = t == "" || ((t == "integer" || t == "real" || t == "text" || t == "blob") && declared.ToUpperInvariant() == declared);
             if (expression && values.Count > 0)
                 t = values[0] is long ? (values.All(v => v is long l && l >= int.MinValue && l <= int.MaxValue) ? "int" : "bigint") : values[0] is double ? "float" : values[0] is byte[] ? "varbinary" : "nvarchar";
-            if (name.Replace(" ", "").ToUpperInvariant().Contains("GETDATE()")) t = "datetime";
+            if (name.Replace(" ", "").ToUpperInvariant().Contains("GETDATE()")) { t = "datetime"; col.Name = ""; }
             if (t == "bigint" || t == "integer" || t.EndsWith("int"))
                 col.Kind = t == "bigint" ? Kind.BigInt : Kind.Int;
             else if (t == "bit") col.Kind = Kind.Bit;

@@ -17,6 +17,7 @@ namespace SqlServerStandIn
     {
         public static int Main(string[] args)
         {
+            Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
             if (args.Length < 3) { Console.Error.WriteLine("usage: SqlServer <port> <data folder> <schema folder>"); return 2; }
             var engine = new Engine(args[1], args[2]);
             var listener = new TcpListener(IPAddress.Loopback, int.Parse(args[0]));
@@ -176,15 +177,19 @@ namespace SqlServerStandIn
             string proc = nameLen == 0xFFFF ? (r.U16() == 10 ? "sp_executesql" : "?") : r.Str(nameLen);
             r.U16(); // option flags
             var values = new List<KeyValuePair<string, object>>();
-            while (r.Pos < m.Length && m[r.Pos] != 0xFF && m[r.Pos] != 0x80)
-            {
-                string name = r.Str(r.U8());
-                r.U8(); // status flags
-                values.Add(new KeyValuePair<string, object>(name, r.TypedValue()));
-            }
             List<Engine.Result> results;
+            try
+            {
+                while (r.Pos < m.Length && m[r.Pos] != 0xFF && m[r.Pos] != 0x80)
+                {
+                    string name = r.Str(r.U8());
+                    r.U8(); // status flags
+                    values.Add(new KeyValuePair<string, object>(name, r.TypedValue()));
+                }
+            }
+            catch (NotSupportedException e) { proc = e.Message; }
             if (!proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase) || values.Count == 0)
-                results = new List<Engine.Result> { new Engine.Result { Error = "Could not find stored procedure '" + proc + "'." } };
+                results = new List<Engine.Result> { new Engine.Result { Error = "Could not run stored procedure '" + proc + "'." } };
             else
             {
                 var pars = new Dictionary<string, object>();
@@ -416,7 +421,7 @@ namespace SqlServerStandIn
                             data = Take(len);
                         }
                         if (!text) return data;
-                        return type == 0xE7 || type == 0xEF ? Encoding.Unicode.GetString(data) : Encoding.Latin1.GetString(data);
+                        return type == 0xE7 || type == 0xEF ? Encoding.Unicode.GetString(data) : Encoding.GetEncoding(1252).GetString(data);
                     }
                 case 0x24: // UNIQUEIDENTIFIER
                     {
