@@ -548,7 +548,6 @@ GO
 CREATE TABLE [dbo].[Sys_User_Info] (
     [UserID] int NOT NULL,
     [UserEmail] nvarchar(max) NULL,
-    [UserName] nvarchar(max) NULL,
     [Email] nvarchar(max) NULL,
     [Password] nvarchar(max) NULL,
     [Password2] nvarchar(max) NULL,

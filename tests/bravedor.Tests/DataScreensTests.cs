@@ -47,6 +47,16 @@ namespace bravedor.Tests
             row.Selected = true;
         }
 
+        /// <summary>
+        /// When the editor dialog T opens, types value into its field and presses Save; the dialog
+        /// is closed even when Save fails. It runs after the dialog's opening, so that a message
+        /// box it shows is answered too.
+        /// </summary>
+        static void EditInDialog<T>(string field, string value) where T : Form
+        {
+            Ui.OnDialog<T>(d => d.BeginInvoke((Action)(() => { F<TextEdit>(d, field).Text = value; Click(d, "btnSave"); d.Close(); })));
+        }
+
         static int NewGoods()
         {
             int id = NewId();
@@ -65,7 +75,7 @@ namespace bravedor.Tests
             {
                 NPCfm f = Ui.Open(new NPCfm());
                 Focus(f, "gridControl1", "ID", id);
-                Ui.OnDialog<FrmNPC_Info>(d => { F<TextEdit>(d, "txtName").Text = "edited"; Click(d, "btnSave"); });
+                EditInDialog<FrmNPC_Info>("txtName", "edited");
                 Click(f, "btnEdit");
                 Assert.Equal("edited", new NPC_Info_Info(id).Name);
                 Focus(f, "gridControl1", "ID", id);
@@ -135,7 +145,7 @@ namespace bravedor.Tests
                 Focus(f, "gridControl1", "ID", pveId);
                 Assert.Equal(1, Grid(f, "gridControl2").Rows.Count);
                 Focus(f, "gridControl2", "Id", missionId);
-                Ui.OnDialog<FrmMission_Info>(d => { F<TextEdit>(d, "txtName").Text = "edited"; Click(d, "btnSave"); });
+                EditInDialog<FrmMission_Info>("txtName", "edited");
                 Click(f, "btnEditMission");
                 Assert.Equal("edited", new Mission_Info_Info(missionId).Name);
 
@@ -156,7 +166,7 @@ namespace bravedor.Tests
             {
                 GameMap f = Ui.Open(new GameMap());
                 Focus(f, "gridControl1", "ID", id);
-                Ui.OnDialog<FrmGame_Map>(d => { F<TextEdit>(d, "txtName").Text = "edited"; Click(d, "btnSave"); });
+                EditInDialog<FrmGame_Map>("txtName", "edited");
                 Click(f, "btnEdit");
                 Assert.Equal("edited", new Game_Map_Info(id).Name);
             });
@@ -179,7 +189,7 @@ namespace bravedor.Tests
             {
                 WSs_User f = Ui.Open(new WSs_User());
                 Focus(f, "gridControl1", "UserName", user);
-                Ui.OnDialog<WSs_User_Info>(d => { F<TextEdit>(d, "Email").Text = "new@mail"; Click(d, "btnSave"); });
+                EditInDialog<WSs_User_Info>("Email", "new@mail");
                 Click(f, "btnEdit");
                 Assert.Equal("new@mail", new WSs_User_Info_Info(user).Email);
             });

@@ -124,7 +124,7 @@ namespace bravedor.Tests
         }
 
         [Fact]
-        public void PlayerIsFoundAndEdited()
+        public void PlayerIsFoundAndHeAndHisItemAreEdited()
         {
             int itemID;
             Sys_Users_Detail_Info player = NewPlayerWithLostItem(out itemID);
@@ -140,8 +140,15 @@ namespace bravedor.Tests
                     Click(f, "btnSave");
                 });
                 Click(form, "btnSuaNguoiChoi");
+                Ui.OnDialog<FrmSys_Users_Goods>(f =>
+                {
+                    f.Controls.Find("txtCount", true)[0].Text = "5";
+                    Click(f, "btnSave");
+                });
+                Click(form, "btnSuaItem");
             });
             Assert.Equal(999, new Sys_Users_Detail_Info(player.UserID, "").Gold);
+            Assert.Equal(5, new Sys_Users_Goods_Info(itemID).Count);
         }
 
         [Fact]
@@ -153,8 +160,9 @@ namespace bravedor.Tests
             {
                 bravedor.User.FormUser form = Ui.Open(new bravedor.User.FormUser());
                 Find(form, player.UserName);
-                // FixUser_Goods offers the free slots 2..48 of bag 1 and leaves the last chosen.
-                Ui.OnDialog<FixUser_Goods>(f => Click(f, "simpleButton1"));
+                // FixUser_Goods offers the free slots 2..48 of bag 1 and leaves the last chosen. Its
+                // button is clicked from the dialog's own loop, where its message box is answered.
+                Ui.OnDialog<FixUser_Goods>(f => f.BeginInvoke(new Action(() => Click(f, "simpleButton1"))));
                 Click(form, "btnPhucHoi");
                 Assert.Equal(new[] { "Fix thành công" }, Ui.Messages);
             });

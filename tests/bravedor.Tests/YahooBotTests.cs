@@ -18,7 +18,8 @@ namespace bravedor.Tests
     /// </summary>
     public class YahooBotTests
     {
-        const string Stand_in = "http://127.0.0.1:18091";
+        // The stand-in's HTTP address: where App.config sends the client.
+        static readonly string Stand_in = new Uri(System.Configuration.ConfigurationManager.AppSettings["YahooCapacity"]).GetLeftPart(UriPartial.Authority);
 
         static string Get(string path)
         {

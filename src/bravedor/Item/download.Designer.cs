@@ -91,7 +91,6 @@ namespace bravedor.Item
             // 
             // cmbCategory
             // 
-            this.cmbCategory.EditValue = "Nón";
             this.cmbCategory.Location = new System.Drawing.Point(90, 55);
             this.cmbCategory.Name = "cmbCategory";
             this.cmbCategory.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -120,6 +119,7 @@ namespace bravedor.Item
             "Ma Thạch",
             "Đạo Cụ"});
             this.cmbCategory.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.cmbCategory.EditValue = "Nón";
             this.cmbCategory.Size = new System.Drawing.Size(200, 20);
             this.cmbCategory.TabIndex = 3;
             // 
@@ -133,7 +133,6 @@ namespace bravedor.Item
             // 
             // cmbSex
             // 
-            this.cmbSex.EditValue = "Nam";
             this.cmbSex.Location = new System.Drawing.Point(90, 81);
             this.cmbSex.Name = "cmbSex";
             this.cmbSex.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -142,6 +141,7 @@ namespace bravedor.Item
             "Nam",
             "Nữ"});
             this.cmbSex.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.cmbSex.EditValue = "Nam";
             this.cmbSex.Size = new System.Drawing.Size(200, 20);
             this.cmbSex.TabIndex = 5;
             // 
