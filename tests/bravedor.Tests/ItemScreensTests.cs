@@ -236,6 +236,7 @@ namespace bravedor.Tests
             {
                 Environment.CurrentDirectory = old;
                 server.Close();
+                Directory.Delete(dir, true);
             }
         }
 
