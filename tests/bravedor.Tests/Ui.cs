@@ -93,7 +93,8 @@ namespace bravedor.Tests
                 if (i < 0) continue;
                 Action<Form> act = waiting[i].Value;
                 waiting.RemoveAt(i);
-                act(f);
+                // Outside this tick, so that the boxes and dialogs the handler opens are answered too.
+                f.BeginInvoke(act, f);
             }
         }
     }
