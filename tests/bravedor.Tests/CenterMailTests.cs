@@ -2,13 +2,11 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using bravedor.User;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
 using Xunit;
+using static bravedor.Tests.Ui;
 
 namespace bravedor.Tests
 {
@@ -19,30 +17,14 @@ namespace bravedor.Tests
     /// </summary>
     public class CenterMailTests
     {
-        static int next = 300000000 + (Environment.TickCount & 0xFFFFFF) * 10;
-
-        static T F<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        static void Click(Form form, string button) { F<SimpleButton>(form, button).PerformClick(); }
-
         static string[] CenterCalls()
         {
             return File.ReadAllLines(Path.Combine(Environment.GetEnvironmentVariable("STANDINS_DIR"), "center.log"));
         }
 
-        static int NewGoods()
-        {
-            Shop_Goods_Info goods = new Shop_Goods_Info { TemplateID = Interlocked.Increment(ref next), Name = "mail goods" };
-            Assert.True(goods.Create(), goods.Message);
-            return goods.TemplateID;
-        }
-
         static Sys_Users_Detail_Info NewPlayer(int state)
         {
-            Sys_Users_Detail_Info player = new Sys_Users_Detail_Info { UserName = "mail" + Interlocked.Increment(ref next), NickName = "mail", State = state };
+            Sys_Users_Detail_Info player = new Sys_Users_Detail_Info { UserName = "mail" + NewId(), NickName = "mail", State = state };
             Assert.True(player.Create(), player.Message);
             return player;
         }
@@ -50,7 +32,7 @@ namespace bravedor.Tests
         /// <summary>Focuses the catalogue row of the item and puts it into the first free slot.</summary>
         static void Choose(FrmSendMail form, int templateID)
         {
-            DataGridView grid = F<GridControl>(form, "gridControl1").Controls.OfType<DataGridView>().First();
+            DataGridView grid = Grid(form, "gridControl1");
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)["TemplateID"].Equals(templateID)).Cells[0];
             Click(form, "simpleButton1");
         }

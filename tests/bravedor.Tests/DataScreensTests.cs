@@ -2,13 +2,12 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using bravedor.Khac;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using Xunit;
+using static bravedor.Tests.Ui;
 
 namespace bravedor.Tests
 {
@@ -19,34 +18,6 @@ namespace bravedor.Tests
     /// </summary>
     public class DataScreensTests
     {
-        static int next = 100000000 + (Environment.TickCount & 0xFFFFFF) * 10;
-        static int NewId() { return Interlocked.Increment(ref next); }
-
-        static T F<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        static void Click(Form form, string button) { F<SimpleButton>(form, button).PerformClick(); }
-
-        static DataGridView Grid(Form form, string grid) { return F<GridControl>(form, grid).Controls.OfType<DataGridView>().First(); }
-
-        static DataGridViewRow Row(Form form, string grid, string field, object value)
-        {
-            return Grid(form, grid).Rows.Cast<DataGridViewRow>().FirstOrDefault(r => ((DataRowView)r.DataBoundItem)[field].ToString() == value.ToString());
-        }
-
-        /// <summary>Focuses and selects the one row whose field holds value, as a click on it does.</summary>
-        static void Focus(Form form, string grid, string field, object value)
-        {
-            DataGridViewRow row = Row(form, grid, field, value);
-            Assert.NotNull(row);
-            DataGridView g = Grid(form, grid);
-            g.ClearSelection();
-            g.CurrentCell = row.Cells[0];
-            row.Selected = true;
-        }
-
         /// <summary>
         /// When the editor dialog T opens, types value into its field and presses Save; the dialog
         /// is closed even when Save fails. It runs after the dialog's opening, so that a message
@@ -55,14 +26,6 @@ namespace bravedor.Tests
         static void EditInDialog<T>(string field, string value) where T : Form
         {
             Ui.OnDialog<T>(d => d.BeginInvoke((Action)(() => { F<TextEdit>(d, field).Text = value; Click(d, "btnSave"); d.Close(); })));
-        }
-
-        static int NewGoods()
-        {
-            int id = NewId();
-            Shop_Goods_Info goods = new Shop_Goods_Info { TemplateID = id, Name = "goods" + id };
-            Assert.True(goods.Create(), goods.Message);
-            return id;
         }
 
         [Fact]

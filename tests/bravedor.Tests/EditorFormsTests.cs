@@ -1,20 +1,15 @@
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using bravedor.Item;
 using Xunit;
+using static bravedor.Tests.Ui;
 
 namespace bravedor.Tests
 {
     /// <summary>The one-record editor dialogs and the two-grid reward dialog, against the SQL stand-in.</summary>
     public class EditorFormsTests
     {
-        private static T Field<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         [Fact]
         public void MapEditorShowsTheRowAndSaveWritesTheChange()
         {
@@ -23,10 +18,10 @@ namespace bravedor.Tests
             Ui.Run(() =>
             {
                 FrmGame_Map form = Ui.Open(new FrmGame_Map(9401));
-                Assert.Equal("Map cũ", Field<Control>(form, "txtName").Text);
-                Assert.Equal("3", Field<Control>(form, "txtWeight").Text);
-                Field<Control>(form, "txtName").Text = "Map mới";
-                Field<Button>(form, "btnSave").PerformClick();
+                Assert.Equal("Map cũ", F<Control>(form, "txtName").Text);
+                Assert.Equal("3", F<Control>(form, "txtWeight").Text);
+                F<Control>(form, "txtName").Text = "Map mới";
+                F<Button>(form, "btnSave").PerformClick();
                 Assert.Equal(DialogResult.OK, form.DialogResult);
             });
             Game_Map_Info saved = new Game_Map_Info(9401);
@@ -47,12 +42,12 @@ namespace bravedor.Tests
             Ui.Run(() =>
             {
                 AddQuestGoods form = Ui.Open(new AddQuestGoods(quest));
-                DataGridView left = Field<Control>(form, "gridControl1").Controls.OfType<DataGridView>().Single();
+                DataGridView left = F<Control>(form, "gridControl1").Controls.OfType<DataGridView>().Single();
                 left.ClearSelection();
                 foreach (DataGridViewRow row in left.Rows)
                     row.Selected = new[] { 9402001, 9402003 }.Contains((int)((DataRowView)row.DataBoundItem)["TemplateID"]);
-                Field<Button>(form, "simpleButton1").PerformClick();
-                Assert.Equal(2, Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView2").RowCount);
+                F<Button>(form, "simpleButton1").PerformClick();
+                Assert.Equal(2, F<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView2").RowCount);
             });
             DataTable rewards = Quest_Goods_Data.GetListByQuestID(quest);
             Assert.Equal(new[] { 9402001, 9402003 }, rewards.Rows.Cast<DataRow>().Select(r => (int)r["RewardItemID"]).OrderBy(i => i));

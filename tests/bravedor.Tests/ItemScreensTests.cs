@@ -3,14 +3,13 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Reflection;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using bravedor.Item;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using Xunit;
+using static bravedor.Tests.Ui;
 
 namespace bravedor.Tests
 {
@@ -20,42 +19,6 @@ namespace bravedor.Tests
     /// </summary>
     public class ItemScreensTests
     {
-        static int next = 200000000 + (Environment.TickCount & 0xFFFFFF) * 10;
-        static int NewId() { return Interlocked.Increment(ref next); }
-
-        static T F<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form);
-        }
-
-        static void Click(Form form, string button) { F<SimpleButton>(form, button).PerformClick(); }
-
-        static DataGridView Grid(Form form, string grid) { return F<GridControl>(form, grid).Controls.OfType<DataGridView>().First(); }
-
-        static DataGridViewRow Row(Form form, string grid, string field, object value)
-        {
-            return Grid(form, grid).Rows.Cast<DataGridViewRow>().FirstOrDefault(r => ((DataRowView)r.DataBoundItem)[field].ToString() == value.ToString());
-        }
-
-        /// <summary>Focuses and selects the one row whose field holds value, as a click on it does.</summary>
-        static void Focus(Form form, string grid, string field, object value)
-        {
-            DataGridViewRow row = Row(form, grid, field, value);
-            Assert.NotNull(row);
-            DataGridView g = Grid(form, grid);
-            g.ClearSelection();
-            g.CurrentCell = row.Cells[0];
-            row.Selected = true;
-        }
-
-        static int NewGoods()
-        {
-            int id = NewId();
-            Shop_Goods_Info goods = new Shop_Goods_Info { TemplateID = id, Name = "goods" + id };
-            Assert.True(goods.Create(), goods.Message);
-            return id;
-        }
-
         [Fact]
         public void Gi_edits_and_deletes_the_focused_item_template()
         {

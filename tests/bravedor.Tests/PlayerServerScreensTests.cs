@@ -5,10 +5,10 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using bravedor.Notice;
-using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static bravedor.Tests.Ui;
 
 namespace bravedor.Tests
 {
@@ -22,11 +22,6 @@ namespace bravedor.Tests
         {
             string log = File.ReadAllText(Path.Combine(Environment.GetEnvironmentVariable("STANDINS_DIR"), "center.log"));
             return Regex.Matches(log, Regex.Escape(call)).Count;
-        }
-
-        static void Click(Form form, string button)
-        {
-            ((SimpleButton)form.Controls.Find(button, true)[0]).PerformClick();
         }
 
         [Fact]

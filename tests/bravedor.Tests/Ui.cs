@@ -1,10 +1,14 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using Xunit;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -75,6 +79,45 @@ namespace bravedor.Tests
             form.Show();
             Application.DoEvents();
             return form;
+        }
+
+        // Seeded from the clock, so that the ids of a run miss the rows earlier runs left in the database.
+        static int next = 100000000 + (Environment.TickCount & 0xFFFFFF) * 10;
+        public static int NewId() { return Interlocked.Increment(ref next); }
+
+        /// <summary>The field of the form (a control of its designer code) by its name.</summary>
+        public static T F<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form);
+        }
+
+        public static void Click(Form form, string button) { F<SimpleButton>(form, button).PerformClick(); }
+
+        public static DataGridView Grid(Form form, string grid) { return F<GridControl>(form, grid).Controls.OfType<DataGridView>().First(); }
+
+        public static DataGridViewRow Row(Form form, string grid, string field, object value)
+        {
+            return Grid(form, grid).Rows.Cast<DataGridViewRow>().FirstOrDefault(r => ((DataRowView)r.DataBoundItem)[field].ToString() == value.ToString());
+        }
+
+        /// <summary>Focuses and selects the one row whose field holds value, as a click on it does.</summary>
+        public static void Focus(Form form, string grid, string field, object value)
+        {
+            DataGridViewRow row = Row(form, grid, field, value);
+            Assert.NotNull(row);
+            DataGridView g = Grid(form, grid);
+            g.ClearSelection();
+            g.CurrentCell = row.Cells[0];
+            row.Selected = true;
+        }
+
+        /// <summary>Creates an item template of a new id and returns the id.</summary>
+        public static int NewGoods()
+        {
+            int id = NewId();
+            Shop_Goods_Info goods = new Shop_Goods_Info { TemplateID = id, Name = "goods" + id };
+            Assert.True(goods.Create(), goods.Message);
+            return id;
         }
 
         private static void Answer_open_windows()
