@@ -119,6 +119,24 @@ namespace bravedor.Tests
         }
 
         [Fact]
+        public void ExactSearchFindsOnlyTheWholeName()
+        {
+            string name = "ex" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            foreach (string n in new[] { name, name + "x" })
+                Assert.True(new Sys_Users_Detail_Info { UserName = n, NickName = n }.Create());
+            Ui.Run(() =>
+            {
+                bravedor.User.FormUser form = Ui.Open(new bravedor.User.FormUser());
+                Find(form, name);
+                Assert.Equal(2, ((GridControl)form.Controls.Find("gridControl1", true)[0]).MainView.RowCount);
+                F<DevExpress.XtraEditors.CheckEdit>(form, "ckeChinhXac").Checked = true;
+                Find(form, name);
+                Assert.Equal(1, ((GridControl)form.Controls.Find("gridControl1", true)[0]).MainView.RowCount);
+                Assert.Empty(Ui.Messages);
+            });
+        }
+
+        [Fact]
         public void PlayerIsFoundAndHeAndHisItemAreEdited()
         {
             int itemID;
