@@ -29,7 +29,7 @@ namespace bravedor.Tests
         }
 
         [Fact]
-        public void NPCfm_edits_and_deletes_the_focused_npc()
+        public void NPCfmEditsAndDeletesTheFocusedNpc()
         {
             int id = NewId();
             NPC_Info_Info npc = new NPC_Info_Info { ID = id, Name = "npc" + id };
@@ -50,7 +50,7 @@ namespace bravedor.Tests
         }
 
         [Fact]
-        public void NPCfm_with_nothing_focused_opens_no_editor()
+        public void NPCfmWithNothingFocusedOpensNoEditor()
         {
             Ui.Run(() =>
             {
@@ -66,7 +66,7 @@ namespace bravedor.Tests
         }
 
         [Fact]
-        public void ServerList_creates_saves_and_deletes_a_channel_from_its_fields()
+        public void ServerListCreatesSavesAndDeletesAChannelFromItsFields()
         {
             int id = NewId();
             Ui.Run(() =>
@@ -95,7 +95,7 @@ namespace bravedor.Tests
         }
 
         [Fact]
-        public void PVEInfo_shows_the_missions_of_the_focused_dungeon_and_edits_one()
+        public void PVEInfoShowsTheMissionsOfTheFocusedDungeonAndEditsOne()
         {
             int missionId = NewId(), pveId = NewId();
             Mission_Info_Info mission = new Mission_Info_Info { Id = missionId, Name = "mission" };
@@ -120,7 +120,7 @@ namespace bravedor.Tests
         }
 
         [Fact]
-        public void GameMap_edits_the_focused_map()
+        public void GameMapEditsTheFocusedMap()
         {
             int id = NewId();
             Game_Map_Info map = new Game_Map_Info { ID = id, Name = "map" };
@@ -136,7 +136,7 @@ namespace bravedor.Tests
         }
 
         [Fact]
-        public void WSs_User_edits_the_focused_account()
+        public void WSsUserEditsTheFocusedAccount()
         {
             // No class of the program creates WebShop accounts (the web site does), so the row is
             // put in directly.
@@ -159,7 +159,7 @@ namespace bravedor.Tests
         }
 
         [Fact]
-        public void WSs_BlockUser_unlocks_the_focused_account()
+        public void WSsBlockUserUnlocksTheFocusedAccount()
         {
             Sys_Users_Detail_Info player = new Sys_Users_Detail_Info { UserName = "locked" + NewId(), NickName = "locked", IsExist = false };
             Assert.True(player.Create(), player.Message);
@@ -174,7 +174,7 @@ namespace bravedor.Tests
         }
 
         [Fact]
-        public void FrmWebShop_adds_saves_and_removes_an_offer()
+        public void FrmWebShopAddsSavesAndRemovesAnOffer()
         {
             int templateId = NewGoods();
             Ui.Run(() =>
@@ -202,7 +202,7 @@ namespace bravedor.Tests
         }
 
         [Fact]
-        public void FrmSpin_adds_and_removes_a_box_item()
+        public void FrmSpinAddsAndRemovesABoxItem()
         {
             int templateId = NewGoods();
             Ui.Run(() =>
@@ -220,7 +220,7 @@ namespace bravedor.Tests
         }
 
         [Fact]
-        public void FrmQuaNap_adds_and_removes_a_reward()
+        public void FrmQuaNapAddsAndRemovesAReward()
         {
             int templateId = NewGoods();
             Ui.Run(() =>
@@ -238,7 +238,7 @@ namespace bravedor.Tests
         }
 
         [Fact]
-        public void FrmDotBien_adds_the_chosen_item_as_condition_and_removes_it()
+        public void FrmDotBienAddsTheChosenItemAsConditionAndRemovesIt()
         {
             int templateId = NewGoods();
             Func<DataRow> condition = () => dot_bien_Data.GetList().Select("ConditionID = " + templateId).FirstOrDefault();

@@ -1,5 +1,8 @@
+using System;
 using System.Data;
+using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using bravedor.Item;
 using Xunit;
@@ -7,7 +10,7 @@ using static bravedor.Tests.Ui;
 
 namespace bravedor.Tests
 {
-    /// <summary>The one-record editor dialogs and the two-grid reward dialog, against the SQL stand-in.</summary>
+    /// <summary>The one-record editor dialogs, the two-grid reward dialog and the quick item maker, against the SQL stand-in.</summary>
     public class EditorFormsTests
     {
         [Fact]
@@ -53,5 +56,31 @@ namespace bravedor.Tests
             Assert.Equal(new[] { 9402001, 9402003 }, rewards.Rows.Cast<DataRow>().Select(r => (int)r["RewardItemID"]).OrderBy(i => i));
             Assert.All(rewards.Rows.Cast<DataRow>(), r => Assert.Equal(1, (int)r["RewardItemCount1"]));
         }
-    }
+    
+        [Fact]
+        public void QuickItemsWriteSixTiersOfTheTemplateAndTheirFusions()
+        {
+            int id = NewGoods();
+            string home = Environment.CurrentDirectory, dir = Path.Combine(Path.GetTempPath(), "made" + id);
+            Directory.CreateDirectory(dir);
+            Environment.CurrentDirectory = dir;
+            try
+            {
+                Ui.Run(() =>
+                {
+                    FrmMadeItem form = Ui.Open(new FrmMadeItem());
+                    F<RichTextBox>(form, "txtIDs").Text = id.ToString();
+                    F<Button>(form, "button1").PerformClick();
+                });
+                string day = DateTime.Now.ToString("dd-MM-yyyy");
+                Assert.Equal(6, Regex.Matches(File.ReadAllText(Path.Combine("Querymoi", "ShopGoods" + day + ".sql")), "INSERT INTO").Count);
+                Assert.Equal(5, File.ReadAllLines(Path.Combine("Querymoi", "Fusion.sql" + day + ".sql")).Count(l => l.StartsWith("184\t")));
+            }
+            finally
+            {
+                Environment.CurrentDirectory = home;
+                Directory.Delete(dir, true);
+            }
+        }
+}
 }

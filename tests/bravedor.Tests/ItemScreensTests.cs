@@ -20,7 +20,7 @@ namespace bravedor.Tests
     public class ItemScreensTests
     {
         [Fact]
-        public void Gi_edits_and_deletes_the_focused_item_template()
+        public void GiEditsAndDeletesTheFocusedItemTemplate()
         {
             int id = NewGoods();
             Ui.Run(() =>
@@ -40,7 +40,7 @@ namespace bravedor.Tests
         }
 
         [Fact]
-        public void editshop_edits_and_deletes_the_focused_offer()
+        public void EditshopEditsAndDeletesTheFocusedOffer()
         {
             int id = NewId();
             Shop_Info shop = new Shop_Info { ID = id, TemplateID = NewGoods(), StartDate = DateTime.Now, EndDate = DateTime.Now };
@@ -61,7 +61,7 @@ namespace bravedor.Tests
         }
 
         [Fact]
-        public void Quest_adds_a_condition_and_a_reward_to_the_focused_quest_and_deletes_them()
+        public void QuestAddsAConditionAndARewardToTheFocusedQuestAndDeletesThem()
         {
             int id = NewId(), goods = NewGoods();
             Quest_Info quest = new Quest_Info { ID = id, Title = "quest" + id, StartDate = DateTime.Now, EndDate = DateTime.Now };
@@ -89,7 +89,7 @@ namespace bravedor.Tests
         }
 
         [Fact]
-        public void Quest_with_nothing_focused_opens_nothing_and_deletes_nothing()
+        public void QuestWithNothingFocusedOpensNothingAndDeletesNothing()
         {
             Ui.Run(() =>
             {
@@ -107,7 +107,7 @@ namespace bravedor.Tests
         }
 
         [Fact]
-        public void ActiveFrm_opens_the_rewards_of_the_focused_event_and_deletes_it()
+        public void ActiveFrmOpensTheRewardsOfTheFocusedEventAndDeletesIt()
         {
             int id = NewId();
             Active_Info active = new Active_Info { ActiveID = id, Title = "event" + id, StartDate = DateTime.Now, EndDate = DateTime.Now };
@@ -127,7 +127,7 @@ namespace bravedor.Tests
         }
 
         [Fact]
-        public void Pve_adds_a_drop_rule_to_the_focused_dungeon_with_an_item_then_removes_the_item()
+        public void PveAddsADropRuleToTheFocusedDungeonWithAnItemThenRemovesTheItem()
         {
             int pveId = NewId(), goods = NewGoods();
             Pve_Info_Info pve = new Pve_Info_Info { ID = pveId, Name = "pve" + pveId };
@@ -153,7 +153,7 @@ namespace bravedor.Tests
         }
 
         [Fact]
-        public void additemPVE_with_an_empty_count_adds_nothing()
+        public void AdditemPVEWithAnEmptyCountAddsNothing()
         {
             int dropId = NewId(), goods = NewGoods();
             Ui.Run(() =>
@@ -168,7 +168,7 @@ namespace bravedor.Tests
         }
 
         [Fact]
-        public void download_fetches_the_item_pictures_from_the_link_into_Resource_and_says_when_done()
+        public void DownloadFetchesTheItemPicturesFromTheLinkIntoResourceAndSaysWhenDone()
         {
             int port = 18700 + NewId() % 200;
             HttpListener server = new HttpListener();
@@ -215,7 +215,7 @@ namespace bravedor.Tests
         }
 
         [Fact]
-        public void download_with_an_empty_link_starts_nothing()
+        public void DownloadWithAnEmptyLinkStartsNothing()
         {
             Ui.Run(() =>
             {
