@@ -56,8 +56,6 @@ class Program
             body = "<" + op + "Response xmlns=\"" + Tns + "\"><" + op + "Result>true</" + op + "Result></" + op + "Response>";
         }
         byte[] bytes = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s=\"" + Soap.NamespaceName + "\"><s:Body>" + body + "</s:Body></s:Envelope>");
-        // One connection a call: a UI-thread client under Mono hangs now and then on a reused connection.
-        ctx.Response.KeepAlive = false;
         ctx.Response.ContentType = "text/xml; charset=utf-8";
         ctx.Response.ContentLength64 = bytes.Length;
         ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);

@@ -29,20 +29,33 @@ namespace bravedor.WebService {
         public CenterServiceClient() {
         }
         
+        // Mono's HTTP client resumes its work on the caller's SynchronizationContext, so a call made
+        // on the UI thread waited on that blocked thread until its timeout: calls run without it.
+        private static bool OffUiContext(System.Func<bool> call) {
+            System.Threading.SynchronizationContext ui = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            try {
+                return call();
+            }
+            finally {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(ui);
+            }
+        }
+        
         public bool KitoffUser(int playerID, string msg) {
-            return base.Channel.KitoffUser(playerID, msg);
+            return OffUiContext(() => base.Channel.KitoffUser(playerID, msg));
         }
         
         public bool MailNotice(int playerID) {
-            return base.Channel.MailNotice(playerID);
+            return OffUiContext(() => base.Channel.MailNotice(playerID));
         }
         
         public bool SystemNotice(string msg) {
-            return base.Channel.SystemNotice(msg);
+            return OffUiContext(() => base.Channel.SystemNotice(msg));
         }
         
         public bool UpdateTopPlayer() {
-            return base.Channel.UpdateTopPlayer();
+            return OffUiContext(() => base.Channel.UpdateTopPlayer());
         }
     }
 }
