@@ -82,5 +82,29 @@ namespace bravedor.Tests
                 Directory.Delete(dir, true);
             }
         }
+
+        [Fact]
+        public void QuickItemsWithNoIdsSayChuaNhapIdAndWriteNothing()
+        {
+            string home = Environment.CurrentDirectory, dir = Path.Combine(Path.GetTempPath(), "made-empty" + Ui.NewId());
+            Directory.CreateDirectory(dir);
+            Environment.CurrentDirectory = dir;
+            try
+            {
+                Ui.Run(() =>
+                {
+                    FrmMadeItem form = Ui.Open(new FrmMadeItem());
+                    F<Button>(form, "button1").PerformClick();
+                    F<Button>(form, "button2").PerformClick();
+                    Assert.Equal(new[] { "Chưa nhập ID", "Chưa nhập ID" }, Ui.Messages);
+                });
+                Assert.Empty(Directory.GetFileSystemEntries(dir));
+            }
+            finally
+            {
+                Environment.CurrentDirectory = home;
+                Directory.Delete(dir, true);
+            }
+        }
 }
 }

@@ -35,7 +35,7 @@ namespace bravedor.Item
             string[] array = this.txtIDs.Text.Split(new char[]
             {
                 '\n'
-            });
+            }, StringSplitOptions.RemoveEmptyEntries);
             if (array.Length == 0)
             {
                 MessageBox.Show("Chưa nhập ID");
@@ -187,7 +187,7 @@ namespace bravedor.Item
             string[] array = this.txtIDs.Text.Split(new char[]
             {
                 '\n'
-            });
+            }, StringSplitOptions.RemoveEmptyEntries);
             if (array.Length == 0)
             {
                 MessageBox.Show("Chưa nhập ID");
