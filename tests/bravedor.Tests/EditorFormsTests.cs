@@ -61,10 +61,7 @@ namespace bravedor.Tests
         public void QuickItemsWriteSixTiersOfTheTemplateAndTheirFusions()
         {
             int id = NewGoods();
-            string home = Environment.CurrentDirectory, dir = Path.Combine(Path.GetTempPath(), "made" + id);
-            Directory.CreateDirectory(dir);
-            Environment.CurrentDirectory = dir;
-            try
+            InNewFolder(dir =>
             {
                 Ui.Run(() =>
                 {
@@ -75,21 +72,13 @@ namespace bravedor.Tests
                 string day = DateTime.Now.ToString("dd-MM-yyyy");
                 Assert.Equal(6, Regex.Matches(File.ReadAllText(Path.Combine("Querymoi", "ShopGoods" + day + ".sql")), "INSERT INTO").Count);
                 Assert.Equal(5, File.ReadAllLines(Path.Combine("Querymoi", "Fusion.sql" + day + ".sql")).Count(l => l.StartsWith("184\t")));
-            }
-            finally
-            {
-                Environment.CurrentDirectory = home;
-                Directory.Delete(dir, true);
-            }
+            });
         }
 
         [Fact]
         public void QuickItemsWithNoIdsSayChuaNhapIdAndWriteNothing()
         {
-            string home = Environment.CurrentDirectory, dir = Path.Combine(Path.GetTempPath(), "made-empty" + Ui.NewId());
-            Directory.CreateDirectory(dir);
-            Environment.CurrentDirectory = dir;
-            try
+            InNewFolder(dir =>
             {
                 Ui.Run(() =>
                 {
@@ -99,12 +88,7 @@ namespace bravedor.Tests
                     Assert.Equal(new[] { "Chưa nhập ID", "Chưa nhập ID" }, Ui.Messages);
                 });
                 Assert.Empty(Directory.GetFileSystemEntries(dir));
-            }
-            finally
-            {
-                Environment.CurrentDirectory = home;
-                Directory.Delete(dir, true);
-            }
+            });
         }
 }
 }

@@ -176,30 +176,28 @@ namespace bravedor.Tests
             server.Start();
             // A static file server: every path answers with its own name as content.
             server.BeginGetContext(Serve, server);
-            string dir = Path.Combine(Path.GetTempPath(), "download" + NewId()), old = Environment.CurrentDirectory;
-            Directory.CreateDirectory(dir);
-            Environment.CurrentDirectory = dir;
             try
             {
-                Ui.Run(() =>
+                InNewFolder(dir =>
                 {
-                    download f = Ui.Open(new download());
-                    F<TextEdit>(f, "txtLink").Text = "http://127.0.0.1:" + port + "/wing/";
-                    F<ComboBoxEdit>(f, "cmbCategory").Text = "Cánh";
-                    F<TextEdit>(f, "txtFolder").Text = "mywing";
-                    Click(f, "btnDownload");
-                    Assert.True(download.t.Join(TimeSpan.FromSeconds(30)));
-                    Application.DoEvents();
-                    Assert.Equal("Tải xong", F<LabelControl>(f, "lblStatus").Text);
+                    Ui.Run(() =>
+                    {
+                        download f = Ui.Open(new download());
+                        F<TextEdit>(f, "txtLink").Text = "http://127.0.0.1:" + port + "/wing/";
+                        F<ComboBoxEdit>(f, "cmbCategory").Text = "Cánh";
+                        F<TextEdit>(f, "txtFolder").Text = "mywing";
+                        Click(f, "btnDownload");
+                        Assert.True(download.t.Join(TimeSpan.FromSeconds(30)));
+                        Application.DoEvents();
+                        Assert.Equal("Tải xong", F<LabelControl>(f, "lblStatus").Text);
+                    });
+                    Assert.Equal("/wing/icon.png", File.ReadAllText(Path.Combine(dir, "Resource/image/equip/wing/mywing/icon.png")));
+                    Assert.Equal("/wing/wings.swf", File.ReadAllText(Path.Combine(dir, "Resource/image/equip/wing/mywing/wings.swf")));
                 });
-                Assert.Equal("/wing/icon.png", File.ReadAllText(Path.Combine(dir, "Resource/image/equip/wing/mywing/icon.png")));
-                Assert.Equal("/wing/wings.swf", File.ReadAllText(Path.Combine(dir, "Resource/image/equip/wing/mywing/wings.swf")));
             }
             finally
             {
-                Environment.CurrentDirectory = old;
                 server.Close();
-                Directory.Delete(dir, true);
             }
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -84,6 +85,20 @@ namespace bravedor.Tests
         // Seeded from the clock, so that the ids of a run miss the rows earlier runs left in the database.
         static int next = 100000000 + (Environment.TickCount & 0xFFFFFF) * 10;
         public static int NewId() { return Interlocked.Increment(ref next); }
+
+        /// <summary>Runs body in a new empty temporary folder as the working folder, then goes back and deletes the folder.</summary>
+        public static void InNewFolder(Action<string> body)
+        {
+            string home = Environment.CurrentDirectory, dir = Path.Combine(Path.GetTempPath(), "bravedor" + NewId());
+            Directory.CreateDirectory(dir);
+            Environment.CurrentDirectory = dir;
+            try { body(dir); }
+            finally
+            {
+                Environment.CurrentDirectory = home;
+                Directory.Delete(dir, true);
+            }
+        }
 
         /// <summary>The field of the form (a control of its designer code) by its name.</summary>
         public static T F<T>(object form, string name)
