@@ -24,7 +24,7 @@ namespace Cynevio.YMSG
         private DataSet m_dtsSaveMess;
         private List<string> ListMess = new List<string>();
 
-        public YMSGClient(string _strUser, string _strPassWord)
+        public YMSGClient(string _strUser, string _strPassWord) : this()
         {
             m_strUser = _strUser;
             m_strPassWord = _strPassWord;
@@ -165,8 +165,8 @@ namespace Cynevio.YMSG
             }
 
             while (ListMess.Count > 100) ListMess.RemoveAt(0);
-            if (ListMess.Contains(mtId)) return;
-            ListMess.Add(mtId);
+            if (mtId != "" && ListMess.Contains(mtId)) return;
+            if (mtId != "") ListMess.Add(mtId);
 
 
             int startIndex = 0;
