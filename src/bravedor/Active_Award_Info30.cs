@@ -120,7 +120,7 @@ namespace bravedor
 
 		#region 构造函数
 		/// <summary>
-		/// Set only by the loading constructor when a row is found. Save relies on it to choose
+		/// Set by the loading constructor when a row is found and by Create. Save relies on it to choose
 		/// between UPDATE and INSERT.
 		/// </summary>
 		private bool m_bExistInDataBase = false;
@@ -253,6 +253,8 @@ namespace bravedor
 				myCommand.Parameters.Add("@Mark", SqlDbType.Int).Value = m_iMark;	
 				// ExecuteScalar reads the single value that the OUTPUT clause returns.
 				m_iID=Convert.ToInt32(myCommand.ExecuteScalar().ToString());
+				m_iOldID = m_iID;
+				m_bExistInDataBase = true;
 				myCommand.Dispose();
 
 				return true;
