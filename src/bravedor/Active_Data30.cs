@@ -65,6 +65,10 @@ namespace bravedor
                 // failed. The cause is not reported.
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         #endregion
 
@@ -99,6 +103,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         #endregion
 
@@ -132,6 +140,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         #endregion
 
@@ -163,6 +175,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
         #endregion
@@ -197,6 +213,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         #endregion
 
@@ -229,6 +249,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
         #endregion
@@ -265,6 +289,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         #endregion
 
@@ -297,6 +325,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
         #endregion
@@ -331,6 +363,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         #endregion
 
@@ -362,6 +398,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
         #endregion
@@ -395,6 +435,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
         #endregion
