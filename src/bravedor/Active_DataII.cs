@@ -63,6 +63,10 @@ namespace bravedor
                 // timeout from a bad column, and should check for null before reading rows.
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         #endregion
 
@@ -95,6 +99,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
         #endregion
@@ -129,6 +137,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         #endregion
 
@@ -160,6 +172,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
         #endregion
@@ -194,6 +210,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         #endregion
 
@@ -225,6 +245,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
         #endregion
@@ -260,6 +284,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         #endregion
 
@@ -292,6 +320,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
         #endregion
@@ -327,6 +359,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         #endregion
 
@@ -359,6 +395,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         #endregion
 
@@ -390,6 +430,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
         #endregion
@@ -425,6 +469,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         #endregion
 
@@ -459,6 +507,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         #endregion
 
@@ -491,6 +543,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
         #endregion
@@ -525,6 +581,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         #endregion
 
@@ -557,6 +617,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
         #endregion
@@ -591,6 +655,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         #endregion
 
@@ -621,6 +689,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
         #endregion
@@ -655,6 +727,10 @@ namespace bravedor
                 // As in every filtered method, null here means the query failed, not that nothing
                 // matched.
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
         #endregion
