@@ -6,8 +6,9 @@ using ddtankconnect;//引用数据库信息处理的dll文件库
 namespace bravedor
 {
     /// <summary>
-    /// Holds one row of the Active table. Only the loading constructor sets ExistInDatabase and the
-    /// old ActiveID. Save, Update, UpdateQuery and the delete methods depend on those two values.
+    /// Holds one row of the Active table. The loading constructor and a successful Create set
+    /// ExistInDatabase and the old ActiveID, and a successful Update moves the old ActiveID to the
+    /// current one. Save, Update, UpdateQuery and the delete methods depend on those two values.
     /// </summary>
     public class Active_Info //对应的数据库表Active
     {
@@ -34,14 +35,15 @@ namespace bravedor
         private int m_iActiveType;
         private int m_iIconID;
         /// <summary>
-        /// This decides whether Save calls Update or Create. Only the loading constructor sets it,
-        /// and Create leaves it as it is.
+        /// This decides whether Save calls Update or Create. The loading constructor and a
+        /// successful Create set it.
         /// </summary>
         private bool m_bExistInDataBase = false;
         /// <summary>
-        /// This is the ActiveID the row had when it was loaded. Update and UpdateQuery find the row
-        /// by this value, so ActiveID can be given a new number and the same row is changed. It
-        /// stays 0 when the object was made with the parameterless constructor.
+        /// This is the ActiveID the row had when it was loaded or last saved. Update and UpdateQuery
+        /// find the row by this value, so ActiveID can be given a new number and the same row is
+        /// changed. It stays 0 when the object was made with the parameterless constructor, until
+        /// the first successful Create.
         /// </summary>
         private int m_iOldActiveID;
         /// <summary>
@@ -368,6 +370,8 @@ namespace bravedor
                 // exception.
                 cmd.ExecuteScalar();
                 cmd.Dispose();
+                m_bExistInDataBase = true;
+                m_iOldActiveID = m_iActiveID;
                 return true;
             }
             catch (Exception e)
@@ -450,7 +454,11 @@ namespace bravedor
                 cmd.Parameters.Add("@OldActiveID", System.Data.SqlDbType.Int).Value = m_iOldActiveID;
                 int iRowsAffected = cmd.ExecuteNonQuery();
                 cmd.Dispose();
-                if (iRowsAffected == 1) return true;
+                if (iRowsAffected == 1)
+                {
+                    m_iOldActiveID = m_iActiveID;
+                    return true;
+                }
             }
             catch (Exception e)
             {
@@ -521,8 +529,8 @@ namespace bravedor
                     (Content == null ? "NULL" : "N'" + Content.Replace("'", "''") + "'")  + ", " +
                     (AwardContent == null ? "NULL" : "N'" + AwardContent.Replace("'", "''") + "'")  + ", " +
                     "'" + HasKey + "'" + ", " +
-                    "'" + StartDate.ToString("yyyy-MM-dd HH:mm:ss") + "'" + ", " +
-                    "'" + EndDate.ToString("yyyy-MM-dd HH:mm:ss") + "'" + ", " +
+                    ((StartDate==DateTime.MinValue)?"NULL":"'"+StartDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + ", " +
+                    ((EndDate==DateTime.MinValue)?"NULL":"'"+EndDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + ", " +
                     "'" + IsOnly + "'" + ", " +
                     "'" + Type + "'" + ", " +
                     (ActionTimeContent == null ? "NULL" : "N'" + ActionTimeContent.Replace("'", "''") + "'")  + ", " +
@@ -552,8 +560,8 @@ namespace bravedor
                     ", [Content] = " + (Content == null ? "NULL" : "N'" + Content.Replace("'", "''") + "'") + 
                     ", [AwardContent] = " + (AwardContent == null ? "NULL" : "N'" + AwardContent.Replace("'", "''") + "'") + 
                     ", [HasKey] = " + "'" + HasKey + "'" + 
-                    ", [StartDate] = " + "'" + StartDate.ToString("yyyy-MM-dd HH:mm:ss") + "'" + 
-                    ", [EndDate] = " + "'" + EndDate.ToString("yyyy-MM-dd HH:mm:ss") + "'" + 
+                    ", [StartDate] = " + ((StartDate==DateTime.MinValue)?"NULL":"'"+StartDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + 
+                    ", [EndDate] = " + ((EndDate==DateTime.MinValue)?"NULL":"'"+EndDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + 
                     ", [IsOnly] = " + "'" + IsOnly + "'" + 
                     ", [Type] = " + "'" + Type + "'" + 
                     ", [ActionTimeContent] = " + (ActionTimeContent == null ? "NULL" : "N'" + ActionTimeContent.Replace("'", "''") + "'") + 
