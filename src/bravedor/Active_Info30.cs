@@ -236,7 +236,7 @@ namespace bravedor
 
 
 		/// <summary>
-		/// This is the primary key as it was when the row was loaded, kept apart from ActiveID so
+		/// This is the primary key as it was when the row was loaded or last saved, kept apart from ActiveID so
 		/// the key itself can be edited.
 		/// </summary>
 		private int m_iOldActiveID;
@@ -374,7 +374,8 @@ namespace bravedor
 				// key, makes this method return false and stores the text in Message.
 				sqlCmd.ExecuteScalar();
                 sqlCmd.Dispose();
-                
+				m_bExistInDataBase = true;
+				m_iOldActiveID = m_iActiveID;
 				return true;
 			}
 			catch(Exception ex)
@@ -448,6 +449,7 @@ namespace bravedor
 				// Success requires that exactly one row was affected.
 				if(iRowsNum==1)
                 {
+                    m_iOldActiveID = m_iActiveID;
                     return true;
                 }
 			}
@@ -512,10 +514,10 @@ namespace bravedor
 		/// </summary>
 		public bool Save()
 		{
-			// The choice comes only from the flag set by the loading constructor. An instance
-			// built with the parameterless constructor always inserts, even if a row with this
-			// ActiveID already exists, and the insert then fails or duplicates depending on the
-			// table.
+			// The choice comes from the flag set by the loading constructor or by Create. An
+			// instance built with the parameterless constructor inserts on its first Save, even if
+			// a row with this ActiveID already exists, and the insert then fails or duplicates
+			// depending on the table.
 			if(m_bExistInDataBase) 
 				return this.Update();
 			else 
@@ -548,9 +550,9 @@ namespace bravedor
 					", "+
 					"'"+HasKey.ToString()+"'"+
 					", "+
-					"'"+StartDate.ToString("yyyy-MM-dd HH:mm:ss")+"'"+
+					((StartDate==DateTime.MinValue)?"NULL":"'"+StartDate.ToString("yyyy-MM-dd HH:mm:ss")+"'")+
 					", "+
-					"'"+EndDate.ToString("yyyy-MM-dd HH:mm:ss")+"'"+
+					((EndDate==DateTime.MinValue)?"NULL":"'"+EndDate.ToString("yyyy-MM-dd HH:mm:ss")+"'")+
 					", "+
 					"N'"+(IsOnly?1:0)+"'"+
 					", "+
@@ -578,9 +580,9 @@ namespace bravedor
 					", [HasKey] = "+
 					"'"+HasKey.ToString()+"'"+
 					", [StartDate] = "+
-					"'"+StartDate.ToString("yyyy-MM-dd HH:mm:ss")+"'"+
+					((StartDate==DateTime.MinValue)?"NULL":"'"+StartDate.ToString("yyyy-MM-dd HH:mm:ss")+"'")+
 					", [EndDate] = "+
-					"'"+EndDate.ToString("yyyy-MM-dd HH:mm:ss")+"'"+
+					((EndDate==DateTime.MinValue)?"NULL":"'"+EndDate.ToString("yyyy-MM-dd HH:mm:ss")+"'")+
 					", [IsOnly] = "+
 					"N'"+(IsOnly?1:0)+"'"+
 					", [Type] = "+
