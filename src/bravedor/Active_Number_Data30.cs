@@ -59,6 +59,10 @@ namespace bravedor
                 // have to check for null before reading rows.
                 return null;
             }
+            finally
+            {
+                myConnection.Close();
+            }
         }
 
         /// <summary>
@@ -94,6 +98,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                myConnection.Close();
+            }
         }
 
         /// <summary>
@@ -128,6 +136,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                myConnection.Close();
+            }
         }
 
         public static DataTable GetListSendYahoo(bool bPullDown, int ActiveID)
@@ -160,6 +172,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                myConnection.Close();
             }
         }
 
@@ -198,6 +214,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                myConnection.Close();
+            }
         }
 
         /// <summary>
@@ -233,6 +253,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                myConnection.Close();
+            }
         }
 
         /// <summary>
@@ -267,6 +291,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                myConnection.Close();
             }
         }
     }
