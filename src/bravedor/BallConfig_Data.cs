@@ -58,6 +58,10 @@ namespace bravedor
                 // result.
                 return null;
             }
+            finally
+            {
+                myConnection.Close();
+            }
         }
 
         /// <summary>
@@ -92,6 +96,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                myConnection.Close();
             }
         }
 
@@ -128,6 +136,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                myConnection.Close();
+            }
         }
 
         /// <summary>
@@ -162,6 +174,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                myConnection.Close();
             }
         }
 
@@ -198,6 +214,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                myConnection.Close();
             }
         }
     }
