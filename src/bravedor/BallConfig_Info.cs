@@ -38,8 +38,8 @@ namespace bravedor
         /// </summary>
         private int m_iSpecial;
         /// <summary>
-        /// Decides whether Save inserts or updates. It is set only by the constructor that takes a
-        /// TemplateID.
+        /// Decides whether Save inserts or updates. It is set by the constructor that takes a
+        /// TemplateID and by a successful Create.
         /// </summary>
         private bool m_bExistInDataBase = false;
         /// <summary>
@@ -221,7 +221,9 @@ namespace bravedor
                 // lines means the insert succeeded.
                 cmd.ExecuteScalar();
                 cmd.Dispose();
-                // ExistInDatabase is not set here.
+                // Later saves update this row under its current key.
+                m_bExistInDataBase = true;
+                m_iOldTemplateID = m_iTemplateID;
                 return true;
             }
             catch (Exception ex)
@@ -257,7 +259,10 @@ namespace bravedor
                 // Succeeds only if exactly one row changed. Zero rows, when the old key is gone,
                 // or several rows sharing the key both return false with Message unchanged.
                 if (iReturn == 1)
+                {
+                    m_iOldTemplateID = m_iTemplateID;
                     return true;
+                }
                 else
                     return false;
             }
@@ -312,7 +317,7 @@ namespace bravedor
         /// <returns></returns>
         public bool Save()
         {
-            // A configuration made with the parameterless constructor always goes to Create.
+            // A configuration made with the parameterless constructor goes to Create until a Create succeeds.
             if (this.m_bExistInDataBase)
                 return this.Update();
             else
