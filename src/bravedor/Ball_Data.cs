@@ -50,6 +50,10 @@ namespace bravedor
                 // such ID".
                 return null;
             }
+            finally
+            {
+                Conn.Dispose();
+            }
         }
         /// <summary>
         /// 根据Name查询
@@ -78,6 +82,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                Conn.Dispose();
+            }
         }
         /// <summary>
         /// 根据Power查询
@@ -105,6 +113,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                Conn.Dispose();
+            }
         }
         /// <summary>
         /// 根据Radii查询
@@ -130,6 +142,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                Conn.Dispose();
             }
         }
         /// <summary>
@@ -158,6 +174,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                Conn.Dispose();
+            }
         }
         /// <summary>
         /// 根据BombPartical查询
@@ -184,6 +204,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                Conn.Dispose();
             }
         }
         /// <summary>
@@ -212,6 +236,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                Conn.Dispose();
+            }
         }
         /// <summary>
         /// 根据AttackResponse查询
@@ -238,6 +266,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                Conn.Dispose();
             }
         }
         /// <summary>
@@ -266,6 +298,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                Conn.Dispose();
+            }
         }
         /// <summary>
         /// 根据Mass查询
@@ -291,6 +327,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                Conn.Dispose();
             }
         }
         /// <summary>
@@ -318,6 +358,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                Conn.Dispose();
+            }
         }
         /// <summary>
         /// 根据SpinV查询
@@ -343,6 +387,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                Conn.Dispose();
             }
         }
         /// <summary>
@@ -370,6 +418,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                Conn.Dispose();
+            }
         }
         /// <summary>
         /// 根据Wind查询
@@ -395,6 +447,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                Conn.Dispose();
             }
         }
         /// <summary>
@@ -422,6 +478,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                Conn.Dispose();
+            }
         }
         /// <summary>
         /// 根据Weight查询
@@ -447,6 +507,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                Conn.Dispose();
             }
         }
         /// <summary>
@@ -475,6 +539,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                Conn.Dispose();
+            }
         }
         /// <summary>
         /// 根据ShootSound查询
@@ -502,6 +570,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                Conn.Dispose();
+            }
         }
         /// <summary>
         /// 根据BombSound查询
@@ -527,6 +599,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                Conn.Dispose();
             }
         }
         /// <summary>
@@ -554,6 +630,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                Conn.Dispose();
+            }
         }
         /// <summary>
         /// 根据ActionType查询
@@ -580,6 +660,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                Conn.Dispose();
+            }
         }
         /// <summary>
         /// 根据HasTunnel查询
@@ -605,6 +689,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                Conn.Dispose();
             }
         }
     }
