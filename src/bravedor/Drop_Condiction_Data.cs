@@ -19,7 +19,7 @@ namespace bravedor
 
         /// <summary>
         /// The connection is opened before the try block, so a failure to open throws to the caller
-        /// rather than returning null; the connection is never closed here.
+        /// rather than returning null; the connection is closed once the query finishes.
         /// </summary>
         public static DataTable GetListByDropID(int iDropID)
         {
@@ -52,6 +52,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlCon.Close();
+            }
         }
 
         public static DataTable GetListByCondictionType(int iCondictionType)
@@ -80,6 +84,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlCon.Close();
             }
         }
 
@@ -117,6 +125,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlCon.Close();
+            }
         }
 
         /// <summary>
@@ -148,6 +160,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlCon.Close();
             }
         }
     }
