@@ -20,7 +20,7 @@ namespace bravedor
 
         /// <summary>
         /// The connection is opened outside the try, so an open failure throws instead of returning
-        /// null, and it is not closed by this method.
+        /// null; it is closed before the method returns.
         /// </summary>
         public static DataTable GetListById(int iId)
         {
@@ -48,6 +48,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlCon.Close();
             }
         }
 
@@ -87,6 +91,10 @@ WHERE     (dbo.Drop_Item.DropId = @DropId)";
             {
                 return null;
             }
+            finally
+            {
+                sqlCon.Close();
+            }
         }
 
 		public static DataTable GetListByItemId(int iItemId)
@@ -115,6 +123,10 @@ WHERE     (dbo.Drop_Item.DropId = @DropId)";
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlCon.Close();
             }
         }
 
@@ -147,6 +159,10 @@ WHERE     (dbo.Drop_Item.DropId = @DropId)";
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlCon.Close();
             }
         }
 
@@ -181,6 +197,10 @@ WHERE     (dbo.Drop_Item.DropId = @DropId)";
             {
                 return null;
             }
+            finally
+            {
+                sqlCon.Close();
+            }
         }
 
 		/// <summary>
@@ -213,6 +233,10 @@ WHERE     (dbo.Drop_Item.DropId = @DropId)";
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlCon.Close();
             }
         }
 		
@@ -247,6 +271,10 @@ WHERE     (dbo.Drop_Item.DropId = @DropId)";
             {
                 return null;
             }
+            finally
+            {
+                sqlCon.Close();
+            }
         }
 
 		/// <summary>
@@ -278,6 +306,10 @@ WHERE     (dbo.Drop_Item.DropId = @DropId)";
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlCon.Close();
             }
         }
 
@@ -311,6 +343,10 @@ WHERE     (dbo.Drop_Item.DropId = @DropId)";
             {
                 return null;
             }
+            finally
+            {
+                sqlCon.Close();
+            }
         }
 
 		/// <summary>
@@ -342,6 +378,10 @@ WHERE     (dbo.Drop_Item.DropId = @DropId)";
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlCon.Close();
             }
         }
     }
