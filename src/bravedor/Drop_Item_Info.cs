@@ -87,7 +87,7 @@ namespace bravedor
             set { m_bIsLogs = value; }
         }
         /// <summary>
-        /// Captured only when a row is loaded. UpdateQuery uses it in its WHERE clause, so a
+        /// Captured when a row is loaded or created. UpdateQuery uses it in its WHERE clause, so a
         /// changed DropId still points at the row's original drop in the generated script.
         /// </summary>
         private int m_iOldDropId;
@@ -286,6 +286,8 @@ namespace bravedor
                 // the database, not from the value computed before the insert. If the insert
                 // fails, the catch runs before Id is assigned, so the old Id stays.
                 m_iId = Convert.ToInt32(SQLCmd.ExecuteScalar().ToString());
+                m_bExistInDataBase = true;
+                m_iOldDropId = m_iDropId;
                 SQLCmd.Dispose();
                 return true;
             }
@@ -301,11 +303,10 @@ namespace bravedor
         }
         public bool Update()
         {
-            // The WHERE clause matches on the current DropId and ItemId, so the SET of those two
-            // columns writes back the same values. If either key is changed after loading, the
-            // command matches a different row or none at all. With no match, zero rows are
+            // The WHERE clause matches on the row's Id and its original DropId, so DropId and
+            // ItemId can be changed after loading. With no match, zero rows are
             // affected and Update returns false without setting Message.
-            string strSQL = "UPDATE [Drop_Item] SET [DropId] = @DropId, [ItemId] = @ItemId, [ValueDate] = @ValueDate, [IsBind] = @IsBind, [Random] = @Random, [BeginData] = @BeginData, [EndData] = @EndData, [IsTips] = @IsTips, [IsLogs] = @IsLogs WHERE DropId = @DropId and ItemId =@ItemId";
+            string strSQL = "UPDATE [Drop_Item] SET [DropId] = @DropId, [ItemId] = @ItemId, [ValueDate] = @ValueDate, [IsBind] = @IsBind, [Random] = @Random, [BeginData] = @BeginData, [EndData] = @EndData, [IsTips] = @IsTips, [IsLogs] = @IsLogs WHERE [Id] = @Id and DropId = @OldDropId";
             System.Data.SqlClient.SqlConnection cnn = new System.Data.SqlClient.SqlConnection(ddtankconnect.ConnectDataBase.ConnectionString);
             cnn.Open();
 
@@ -327,11 +328,11 @@ namespace bravedor
                 SQLCmd.Parameters.Add("@OldDropId", System.Data.SqlDbType.Int).Value = m_iOldDropId;
                 int lineeffect = SQLCmd.ExecuteNonQuery();
                 SQLCmd.Dispose();
-                // Only exactly one affected row counts as success. Zero rows, or several rows
-                // sharing the same DropId and ItemId, fall through to the final false, and Message
-                // keeps whatever it held before.
+                // Only exactly one affected row counts as success. Zero rows fall through to the
+                // final false, and Message keeps whatever it held before.
                 if (lineeffect == 1)
                 {
+                    m_iOldDropId = m_iDropId;
                     return true;
                 }
             }
@@ -395,10 +396,8 @@ namespace bravedor
                 SQLCmd.Parameters.Add("@DropId", System.Data.SqlDbType.Int).Value = m_iDropId;
                 int lineeffect = SQLCmd.ExecuteNonQuery();
                 SQLCmd.Dispose();
-                // The same one-row rule applies here. A drop with three items deletes all three
-                // rows but returns false, and a drop with no rows also returns false. Callers
-                // cannot tell these two cases apart from the return value.
-                if (lineeffect == 1)
+                // Any number of deleted rows counts as success. A drop with no rows returns false.
+                if (lineeffect >= 1)
                 {
                     return true;
                 }
@@ -416,9 +415,8 @@ namespace bravedor
         }
 
         /// <summary>
-        /// Chooses between Update and Create by ExistInDatabase. Only the two loading constructors
-        /// set that flag, and Create leaves it unchanged, so calling Save again on an object that
-        /// was built empty inserts another row.
+        /// Chooses between Update and Create by ExistInDatabase. The two loading constructors and a
+        /// successful Create set that flag, so calling Save again updates the inserted row.
         /// </summary>
         public bool Save()
         {
@@ -459,9 +457,8 @@ namespace bravedor
         }
 
         /// <summary>
-        /// Its WHERE clause uses the DropId that was loaded and does not filter on ItemId, so
-        /// running the script rewrites every row of that drop with these values. On an object that
-        /// was never loaded, the old DropId is 0.
+        /// Its WHERE clause uses the DropId that was loaded and the row's Id, so running the script
+        /// rewrites only this row. On an object that was never loaded, the old DropId is 0.
         /// </summary>
         public string UpdateQuery
         {
@@ -478,7 +475,7 @@ namespace bravedor
                     ", [EndData] = " + "'" + EndData + "'" +
                     ", [IsTips] = " + "N'" + (IsTips ? 1 : 0) + "'" +
                     ", [IsLogs] = " + "N'" + (IsLogs ? 1 : 0) + "'" +
-                    " WHERE DropId = '" + m_iOldDropId + "'";
+                    " WHERE DropId = '" + m_iOldDropId + "' AND [Id] = '" + Id + "'";
             }
         }
 
