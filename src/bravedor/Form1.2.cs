@@ -49,6 +49,10 @@ namespace bravedor
             catch
             {
             }
+            finally
+            {
+                Conn.Close();
+            }
         }
         /// <summary>
         /// 传入炮弹名称，根据名称获得所对应的值
@@ -80,6 +84,10 @@ namespace bravedor
             }
             catch
             {
+            }
+            finally
+            {
+                conn.Close();
             }
             int iTemplateID = 0;
             string strName = "";
@@ -245,6 +253,10 @@ namespace bravedor
                 }
             }
             catch { }
+            finally
+            {
+                Conn.Close();
+            }
         }
         #endregion
     }
