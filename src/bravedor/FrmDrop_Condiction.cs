@@ -107,10 +107,10 @@ namespace bravedor
                 return false;
             if (m_bAddNew)
             {
-                // Create's result is not checked; the item dialog opens and true is returned even
-                // if the insert failed, and it is modal, so the form closes only after that dialog
-                // closes.
-                m_info.Create();
+                // The item dialog opens only if Create succeeds, and it is modal, so the form
+                // closes only after that dialog closes.
+                if (!m_info.Create())
+                    return false;
                 new bravedor.Item.additemPVE(m_info.DropID).ShowDialog();
                 return true;
             }
