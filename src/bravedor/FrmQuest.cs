@@ -243,7 +243,7 @@ namespace bravedor
 				// one repeat.
 				m_info = new Quest_Info();
 				m_info.StartDate = DateTime.Now;
-				m_info.EndDate = Convert.ToDateTime("6/15/2222 3:49 AM");
+				m_info.EndDate = new DateTime(2222, 6, 15, 3, 49, 0);
 				// This is 0 when the parameterless constructor was used.
 				m_info.ID = m_iID2;
 				// The prerequisite and follow-up lists are comma-terminated strings. "0," is the
