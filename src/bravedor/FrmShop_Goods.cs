@@ -190,8 +190,18 @@ namespace bravedor
             // The icon address is built from CategoryID, Pic, NeedSex and TemplateID, so these
             // fields must be loaded first. DownloadData is synchronous, so the form waits for the
             // download before it is shown.
-            System.Net.WebClient wc = new System.Net.WebClient();
-            pictureBox1.Image = Utils.ToImage(wc.DownloadData(FenviLixUtils.ConvertImages(m_info.CategoryID, m_info.Pic, m_info.NeedSex.ToString(), m_info.TemplateID)));
+            try
+            {
+                using (System.Net.WebClient wc = new System.Net.WebClient())
+                {
+                    pictureBox1.Image = Utils.ToImage(wc.DownloadData(FenviLixUtils.ConvertImages(m_info.CategoryID, m_info.Pic, m_info.NeedSex.ToString(), m_info.TemplateID)));
+                }
+            }
+            catch (Exception)
+            {
+                // The icon is optional; the form still opens without it.
+                pictureBox1.Image = null;
+            }
         }
 
         private void LoadData()
