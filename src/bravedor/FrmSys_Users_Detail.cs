@@ -256,8 +256,8 @@ namespace bravedor {
         private void btnSave_Click_1(object sender, EventArgs e)
         {
             // State 1 is taken to mean the player is online. The central service is asked to
-            // disconnect them before saving. The 3-second wait and the update both run whichever
-            // answer the admin gives to the prompt.
+            // disconnect them before saving. The 3-second wait and the update run only when the
+            // admin agrees to the kick.
             if (m_info.State == 1)
             {
                 if (XtraMessageBox.Show("Người chơi vẫn đang online, bạn cần kích người chơi để lưu thông tin. Bạn có muốn kích?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -269,6 +269,10 @@ namespace bravedor {
                         csc.KitoffUser(m_info.UserID, "You had been banned by Administrator");
                     else
                         csc.KitoffUser(m_info.UserID, "You had been kicked by Administrator");
+                }
+                else
+                {
+                    return;
                 }
                 // Sleep runs on the UI thread, so the form stops responding for the full 3 seconds
                 // before the update starts.
