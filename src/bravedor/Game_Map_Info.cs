@@ -16,9 +16,8 @@ namespace bravedor
     {
         # region Private members
         /// <summary>
-        /// Set to true only when the ID constructor finds a row. Save reads this flag to choose
-        /// between Update and Create. Create does not set it, so the flag stays false after an
-        /// insert.
+        /// Set to true when the ID constructor finds a row or Create succeeds. Save reads this
+        /// flag to choose between Update and Create.
         /// </summary>
         private bool m_bExistInDataBase;
         /// <summary>
@@ -49,7 +48,7 @@ namespace bravedor
         /// <summary>
         /// Holds the ID the row had when it was loaded. Update and UpdateQuery look up the row by
         /// this value, so changing ID and saving renames the row. On an object built with the empty
-        /// constructor it stays 0.
+        /// constructor it stays 0 until Create succeeds.
         /// </summary>
         private int m_iOldID;
         # endregion
@@ -377,7 +376,7 @@ namespace bravedor
         /// <summary>
         /// Inserts every field, including ID, as a new row. Null strings are sent as DBNull.
         /// Success means only that no exception was thrown: the ExecuteScalar result is ignored.
-        /// ExistInDatabase is not changed, so a second Save on the same object inserts again.
+        /// On success ExistInDatabase is set and the ID is recorded, so a second Save updates.
         /// </summary>
         public Boolean Create()
         {
@@ -449,6 +448,8 @@ namespace bravedor
                 myCommand.ExecuteScalar();
                 myCommand.Dispose();
 
+                m_bExistInDataBase = true;
+                m_iOldID = m_iID;
                 return true;
             }
             catch (Exception err)
@@ -540,7 +541,10 @@ namespace bravedor
                 // Zero affected rows drops through to the final return false without setting
                 // Message.
                 if (nAffectedLine == 1)
-                 return true;
+                {
+                    m_iOldID = m_iID;
+                    return true;
+                }
 
             }
             catch (Exception err)
@@ -591,8 +595,8 @@ namespace bravedor
         }
 
         /// <summary>
-        /// Chooses the statement from the flag the loading constructor set. A loaded object updates
-        /// its row, and every other object inserts a new one.
+        /// Chooses the statement from the flag the loading constructor or Create set. A loaded or
+        /// created object updates its row, and every other object inserts a new one.
         /// </summary>
         public Boolean Save()
         {
