@@ -226,6 +226,7 @@ namespace bravedor.Item
 				mInfo.AgilityCompose = Utils.ToInt(this.gridView2.GetRowCellValue(i, this.AgilityCompose));
 				mInfo.DefendCompose = Utils.ToInt(this.gridView2.GetRowCellValue(i, this.DefendCompose));
 				mInfo.LuckCompose = Utils.ToInt(this.gridView2.GetRowCellValue(i, this.LuckCompose));
+				mInfo.StrengthenLevel = Utils.ToInt(this.gridView2.GetRowCellValue(i, this.StrengThenLevel));
 				if (!mInfo.Update())
 				{
 					MessageBox.Show(mInfo.Message);
@@ -445,7 +446,7 @@ namespace bravedor.Item
 			this.AgilityCompose.Visible = true;
 			this.AgilityCompose.VisibleIndex = 8;
 			this.StrengThenLevel.Caption = "Cường Hóa";
-			this.StrengThenLevel.FieldName = "LuckCompose";
+			this.StrengThenLevel.FieldName = "StrengthenLevel";
 			this.StrengThenLevel.Name = "StrengThenLevel";
 			this.StrengThenLevel.Visible = true;
 			this.StrengThenLevel.VisibleIndex = 5;
