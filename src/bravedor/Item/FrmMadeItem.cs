@@ -184,6 +184,12 @@ namespace bravedor.Item
         {
             // Convert.ToInt16 throws on non-numeric text or on values above 32767.
             int num = Convert.ToInt16(this.txtMaxvalue.Text);
+            // Three draws of at least 5 each need a maximum of at least 15.
+            if (num < 15)
+            {
+                MessageBox.Show("Giá trị tối đa phải từ 15 trở lên");
+                return;
+            }
             string[] array = this.txtIDs.Text.Split(new char[]
             {
                 '\n'
