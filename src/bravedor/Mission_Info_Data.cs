@@ -54,9 +54,13 @@ namespace bravedor
 			catch
 			{
 				// Any failure while running the query returns null instead of throwing, so callers
-				// must check for null before reading rows. The connection opened above is not
+				// must check for null before reading rows. The connection opened above is
 				// closed on either path.
 				return null;
+			}
+			finally
+			{
+				con.Close();
 			}
 		}
 
@@ -103,6 +107,10 @@ namespace bravedor
 				// from "no rows".
 				return null;
 			}
+			finally
+			{
+				con.Close();
+			}
 		}
 
 
@@ -136,6 +144,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+				con.Close();
+			}
 		}
 
 		//////////// TotalCount字段 = @iTotalCount//////
@@ -165,6 +177,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+				con.Close();
+			}
 		}
 
 		//////////// TotalTurn字段 = @iTotalTurn//////
@@ -193,6 +209,10 @@ namespace bravedor
 			catch
 			{
 				return null;
+			}
+			finally
+			{
+				con.Close();
 			}
 		}
 
@@ -225,6 +245,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+				con.Close();
+			}
 		}
 
 		//////////// Success字段 = @strSuccess//////
@@ -256,6 +280,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+				con.Close();
+			}
 		}
 
 		//////////// Failure字段 = @strFailure//////
@@ -284,6 +312,10 @@ namespace bravedor
 			catch
 			{
 				return null;
+			}
+			finally
+			{
+				con.Close();
 			}
 		}
 
@@ -314,6 +346,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+				con.Close();
+			}
 		}
 
 		//////////// IncrementDelay字段 = @iIncrementDelay//////
@@ -342,6 +378,10 @@ namespace bravedor
 			catch
 			{
 				return null;
+			}
+			finally
+			{
+				con.Close();
 			}
 		}
 
@@ -372,6 +412,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+				con.Close();
+			}
 		}
 
 		//////////// Title字段 = @strTitle//////
@@ -400,6 +444,10 @@ namespace bravedor
 			catch
 			{
 				return null;
+			}
+			finally
+			{
+				con.Close();
 			}
 		}
 
@@ -430,6 +478,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+				con.Close();
+			}
 		}
 
 		//////////// Param2字段 = @iParam2//////
@@ -458,6 +510,10 @@ namespace bravedor
 			catch
 			{
 				return null;
+			}
+			finally
+			{
+				con.Close();
 			}
 		}
 
