@@ -304,6 +304,8 @@ namespace bravedor
 				cmd.ExecuteScalar();				
 				cmd.Dispose();
 
+				m_bExistInDataBase = true;
+				m_iOldId = m_iId;
 				return true;
 			}
 			catch ( Exception e )
@@ -375,7 +377,7 @@ namespace bravedor
 				cmd.Parameters.Add( "@Title",SqlDbType.NVarChar ).Value = DBNull.Value  ;
 				cmd.Parameters.Add( "@Param1",SqlDbType.Int ).Value = m_iParam1 ;
 				cmd.Parameters.Add( "@Param2",SqlDbType.Int ).Value = m_iParam2 ;
-				// OldId stays 0 on an object that was never loaded, so Update matches no row
+				// OldId stays 0 on an object that was never loaded or created, so Update matches no row
 				// unless a row with Id 0 exists.
 				cmd.Parameters.Add( "@OldId",SqlDbType.Int ).Value = m_iOldId ;
 				int count = cmd.ExecuteNonQuery();
@@ -384,7 +386,10 @@ namespace bravedor
 				// Success means exactly one row changed. Zero rows, for instance from a missing
 				// OldId, returns false with Message left unchanged.
 				if ( count == 1 )
+				{
+					m_iOldId = m_iId;
 					return true;
+				}
 			}
 			catch ( Exception e )
 			{
@@ -433,8 +438,8 @@ namespace bravedor
 		
 		public bool Save()
 		{
-			// The choice rests only on whether the constructor found the row. An object made with
-			// the parameterless constructor always inserts.
+			// The choice rests on whether the constructor found the row or Create inserted it. An
+			// object made with the parameterless constructor inserts on its first save.
 			if ( m_bExistInDataBase )
 				return Update();
 			else
