@@ -66,6 +66,10 @@ namespace bravedor
                 // are dropped, and the caller only sees null.
                 return null;
             }
+            finally
+            {
+                con.Close();
+            }
         }
 
         /// <summary>
@@ -103,6 +107,10 @@ namespace bravedor
                 // opened, not that nothing matched.
                 return null;
             }
+            finally
+            {
+                con.Close();
+            }
         }
         /// <summary>
         /// 根据Level取得NPC_Info列表
@@ -132,6 +140,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                con.Close();
             }
         }
         /// <summary>
@@ -163,6 +175,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                con.Close();
+            }
         }
         /// <summary>
         /// 根据Type取得NPC_Info列表
@@ -191,6 +207,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                con.Close();
             }
         }
         /// <summary>
@@ -222,6 +242,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                con.Close();
+            }
         }
         /// <summary>
         /// 根据Y取得NPC_Info列表
@@ -250,6 +274,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                con.Close();
             }
         }
         /// <summary>
@@ -280,6 +308,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                con.Close();
+            }
         }
         /// <summary>
         /// 根据Height取得NPC_Info列表
@@ -307,6 +339,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                con.Close();
             }
         }
         /// <summary>
@@ -336,6 +372,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                con.Close();
             }
         }
         /// <summary>
@@ -367,6 +407,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                con.Close();
+            }
         }
         /// <summary>
         /// 根据MoveMax取得NPC_Info列表
@@ -395,6 +439,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                con.Close();
             }
         }
         /// <summary>
@@ -427,6 +475,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                con.Close();
+            }
         }
         /// <summary>
         /// 根据BaseGuard取得NPC_Info列表
@@ -454,6 +506,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                con.Close();
             }
         }
         /// <summary>
@@ -483,6 +539,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                con.Close();
+            }
         }
         /// <summary>
         /// 根据Agility取得NPC_Info列表
@@ -510,6 +570,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                con.Close();
             }
         }
         /// <summary>
@@ -539,6 +603,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                con.Close();
+            }
         }
         /// <summary>
         /// 根据Attack取得NPC_Info列表
@@ -566,6 +634,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                con.Close();
             }
         }
         /// <summary>
@@ -598,6 +670,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                con.Close();
+            }
         }
         /// <summary>
         /// 根据ResourcesPath取得NPC_Info列表
@@ -627,6 +703,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                con.Close();
             }
         }
         /// <summary>
@@ -660,6 +740,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                con.Close();
+            }
         }
         /// <summary>
         /// 根据Experience取得NPC_Info列表
@@ -688,6 +772,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                con.Close();
             }
         }
         /// <summary>
@@ -718,6 +806,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                con.Close();
+            }
         }
         /// <summary>
         /// 根据Immunity取得NPC_Info列表
@@ -747,6 +839,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                con.Close();
+            }
         }
         /// <summary>
         /// 根据Alert取得NPC_Info列表
@@ -775,6 +871,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                con.Close();
             }
         }
         /// <summary>
@@ -806,6 +906,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                con.Close();
+            }
         }
         /// <summary>
         /// 根据Preserve取得NPC_Info列表
@@ -834,6 +938,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                con.Close();
             }
         }
         /// <summary>
@@ -866,6 +974,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                con.Close();
+            }
         }
         /// <summary>
         /// 根据FireX取得NPC_Info列表
@@ -894,6 +1006,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                con.Close();
             }
         }
         /// <summary>
@@ -924,6 +1040,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                con.Close();
+            }
         }
         /// <summary>
         /// 根据DropId取得NPC_Info列表
@@ -953,6 +1073,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                con.Close();
+            }
         }
         /// <summary>
         /// 根据CurrentBallId取得NPC_Info列表
@@ -981,6 +1105,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                con.Close();
             }
         }
         /// <summary>
@@ -1015,6 +1143,10 @@ namespace bravedor
                 // Null is returned on any failure after the connection opened, as in every other
                 // lookup.
                 return null;
+            }
+            finally
+            {
+                con.Close();
             }
         }
     }
