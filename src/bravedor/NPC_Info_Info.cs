@@ -60,7 +60,7 @@ namespace bravedor
 		}
 		private bool m_bExistInDataBase=false;
 		/// <summary>
-		/// True only after the id constructor found a row. Save reads this flag to decide between
+		/// True after the id constructor found a row or Create succeeded. Save reads this flag to decide between
 		/// Update and Create.
 		/// </summary>
 		public bool ExistInDatabase
@@ -453,7 +453,9 @@ namespace bravedor
 				sqlcmd.ExecuteScalar();
 				sqlcmd.Dispose();
 
-                // Create does not set ExistInDatabase or the stored old ID.
+                // After a successful insert the record exists, and its key is the stored old ID.
+                m_bExistInDataBase=true;
+                m_iOldID=m_iID;
                 return true;
 			}
 			catch(Exception ex)
@@ -558,6 +560,7 @@ namespace bravedor
 				// an older error.
 				if(rows==1)
                 {
+                    m_iOldID=m_iID;
                     return true;
                 }
 			}
@@ -607,7 +610,7 @@ namespace bravedor
 		}
 		/// <summary>
 		/// Chooses between UPDATE and INSERT only from the flag set when the record was loaded by
-		/// id. An object made with the empty constructor always goes to Create.
+		/// id or created. An object made with the empty constructor goes to Create until it is created.
 		/// </summary>
 		public bool Save()
 		{
@@ -647,7 +650,7 @@ namespace bravedor
 			get
 			{
 				// The WHERE clause uses the ID captured at load time, so the text can renumber a
-				// row the same way Update does. For an object that was never loaded, that ID is 0.
+				// row the same way Update does. For an object that was never loaded or created, that ID is 0.
 				// Numbers are quoted, as in InsertQuery.
 				return "UPDATE [NPC_Info] SET [ID] = '" + ID + "', [Name] = " + (Name==null? "NULL" : "N'" + Name.Replace("'", "''") + "'") + ", [Level] = '" + Level + "', [Camp] = '" + Camp + "', [Type] = '" + Type + "', [X] = '" + X + "', [Y] = '" + Y + "', [Width] = '" + Width + "', [Height] = '" + Height + "', [Blood] = '" + Blood + "', [MoveMin] = '" + MoveMin + "', [MoveMax] = '" + MoveMax + "', [BaseDamage] = '" + BaseDamage + "', [BaseGuard] = '" + BaseGuard + "', [Defence] = '" + Defence + "', [Agility] = '" + Agility + "', [Lucky] = '" + Lucky + "', [Attack] = '" + Attack + "', [ModelID] = " + (ModelID==null? "NULL" : "N'" + ModelID.Replace("'", "''") + "'") + ", [ResourcesPath] = " + (ResourcesPath==null? "NULL" : "N'" + ResourcesPath.Replace("'", "''") + "'") + ", [DropRate] = " + (DropRate==null? "NULL" : "N'" + DropRate.Replace("'", "''") + "'") + ", [Experience] = '" + Experience + "', [Delay] = '" + Delay + "', [Immunity] = '" + Immunity + "', [Alert] = '" + Alert + "', [Range] = '" + Range + "', [Preserve] = '" + Preserve + "', [Script] = " + (Script==null? "NULL" : "N'" + Script.Replace("'", "''") + "'") + ", [FireX] = '" + FireX + "', [FireY] = '" + FireY + "', [DropId] = '" + DropId + "', [CurrentBallId] = '" + CurrentBallId + "', [speed] = '" + speed + "' WHERE ID = '" + m_iOldID + "'";
 			}
