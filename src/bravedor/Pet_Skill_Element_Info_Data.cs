@@ -58,6 +58,10 @@ namespace bravedor
                 // (error) and an empty table (no match) differently.
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -90,6 +94,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -120,6 +128,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -149,6 +161,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -177,6 +193,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
     }
