@@ -57,6 +57,10 @@ namespace bravedor
                 // from an empty table (no match).
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -87,6 +91,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -120,6 +128,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -149,6 +161,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -181,6 +197,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -210,6 +230,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -241,6 +265,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -270,6 +298,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -301,6 +333,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -330,6 +366,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -361,6 +401,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -390,6 +434,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -421,6 +469,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -450,6 +502,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -481,6 +537,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -511,6 +571,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
     }
