@@ -16,8 +16,8 @@ namespace bravedor
 
 		private string m_strMessage;
 		/// <summary>
-		/// Only the loading constructor sets this flag. Create leaves it as it was, and Save uses
-		/// it to choose between Update and Create.
+		/// The loading constructor and a successful Create set this flag, and Save uses it to
+		/// choose between Update and Create.
 		/// </summary>
 		private bool m_bExistInDataBase = false;
 		private int m_iID;
@@ -270,7 +270,8 @@ namespace bravedor
 				// The scalar result is discarded. Success means only that no exception was thrown.
 				cmd.ExecuteScalar();
 				cmd.Dispose();
-
+				m_bExistInDataBase = true;
+				m_iOldID = m_iID;
 				return true;
 			}
 			catch(Exception ex)
@@ -332,7 +333,7 @@ namespace bravedor
 
 				// True only when exactly one row changed. If no row has OldID, the result is 0 and
 				// the method returns false with Message left unchanged.
-				if (iResult == 1) return true;
+				if (iResult == 1) { m_iOldID = m_iID; return true; }
 			}
 			catch (Exception ex)
 			{
@@ -389,8 +390,7 @@ namespace bravedor
 		/// </summary>
 		public bool Save()
 		{
-			// An object from the default constructor always goes to Create here, even after an
-			// earlier successful Create on the same object.
+			// An object from the default constructor goes to Create here until a Create succeeds.
 			if(this.m_bExistInDataBase)	return this.Update();
 			else return this.Create();
 		}
@@ -528,6 +528,10 @@ namespace bravedor
 				// error
 				return null;
 			}
+			finally
+			{
+				myConnection.Close();
+			}
 		}
 		public static System.Data.DataTable GetListByKindID(int iKindID)
 		{
@@ -552,6 +556,10 @@ namespace bravedor
 			{
 				// error
 				return null;
+			}
+			finally
+			{
+				myConnection.Close();
 			}
 		}
 		public static System.Data.DataTable GetListByGetType(int iGetType)
@@ -578,6 +586,10 @@ namespace bravedor
 				// error
 				return null;
 			}
+			finally
+			{
+				myConnection.Close();
+			}
 		}
 		public static System.Data.DataTable GetListBySkillID(int iSkillID)
 		{
@@ -602,6 +614,10 @@ namespace bravedor
 			{
 				// error
 				return null;
+			}
+			finally
+			{
+				myConnection.Close();
 			}
 		}
 		public static System.Data.DataTable GetListBySkillBookID(int iSkillBookID)
@@ -628,6 +644,10 @@ namespace bravedor
 				// error
 				return null;
 			}
+			finally
+			{
+				myConnection.Close();
+			}
 		}
 		public static System.Data.DataTable GetListByMinLevel(int iMinLevel)
 		{
@@ -652,6 +672,10 @@ namespace bravedor
 			{
 				// error
 				return null;
+			}
+			finally
+			{
+				myConnection.Close();
 			}
 		}
 		public static System.Data.DataTable GetListByDeleteSkillIDs(string strDeleteSkillIDs)
@@ -682,6 +706,10 @@ namespace bravedor
 				// error
 				return null;
 			}
+			finally
+			{
+				myConnection.Close();
+			}
 		}
 		public static System.Data.DataTable GetListByID(int iID)
 		{
@@ -708,6 +736,10 @@ namespace bravedor
 			{
 				// error
 				return null;
+			}
+			finally
+			{
+				myConnection.Close();
 			}
 		}
 		#endregion
