@@ -278,6 +278,9 @@ namespace bravedor
 
                 m_iID = Convert.ToInt32(cmd.ExecuteScalar().ToString());
                 cmd.Dispose();
+                m_bExistInDataBase = true;
+                m_iOldID = m_iID;
+                m_iOldSkillID = m_iSkillID;
 
                 return true;
 
@@ -322,7 +325,11 @@ namespace bravedor
                 // Zero rows means the loaded key no longer exists. More than one means the key
                 // pair was not unique. Both return false.
                 if (n == 1)
+                {
+                    m_iOldID = m_iID;
+                    m_iOldSkillID = m_iSkillID;
                     return true;
+                }
             }
             catch (Exception e)
             {
@@ -368,8 +375,8 @@ namespace bravedor
             return false;
         }
         /// <summary>
-        /// Chooses Update or Create from whether a constructor found the row. An object built with
-        /// the parameterless constructor always inserts.
+        /// Chooses Update or Create from whether a constructor found the row or Create inserted it.
+        /// An object built with the parameterless constructor inserts on its first Save.
         /// </summary>
         public Boolean Save()
         {
