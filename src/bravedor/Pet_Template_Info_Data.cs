@@ -52,6 +52,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                objConnection.Close();
+            }
         }
 
         /// <summary>
@@ -85,6 +89,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                objConnection.Close();
+            }
         }
 
         /// <summary>
@@ -111,6 +119,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                objConnection.Close();
             }
         }
 
@@ -141,6 +153,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                objConnection.Close();
+            }
         }
 
         /// <summary>
@@ -170,6 +186,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                objConnection.Close();
+            }
         }
 
         /// <summary>
@@ -197,6 +217,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                objConnection.Close();
+            }
         }
 
         /// <summary>
@@ -223,6 +247,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                objConnection.Close();
+            }
         }
 
         /// <summary>
@@ -248,6 +276,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                objConnection.Close();
             }
         }
 
@@ -278,6 +310,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                objConnection.Close();
+            }
         }
 
         /// <summary>
@@ -304,6 +340,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                objConnection.Close();
             }
         }
 
@@ -332,6 +372,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                objConnection.Close();
             }
         }
 
@@ -362,6 +406,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                objConnection.Close();
+            }
         }
 
         public static DataTable GetListByHighAttack(int iHighAttack)
@@ -385,6 +433,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                objConnection.Close();
+            }
         }
 
         public static DataTable GetListByHighAttackGrow(int iHighAttackGrow)
@@ -407,6 +459,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                objConnection.Close();
             }
         }
 
@@ -434,6 +490,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                objConnection.Close();
+            }
         }
 
         public static DataTable GetListByHighBloodGrow(int iHighBloodGrow)
@@ -456,6 +516,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                objConnection.Close();
             }
         }
 
@@ -483,6 +547,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                objConnection.Close();
+            }
         }
 
         public static DataTable GetListByHighDamageGrow(int iHighDamageGrow)
@@ -505,6 +573,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                objConnection.Close();
             }
         }
 
@@ -533,6 +605,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                objConnection.Close();
+            }
         }
 
         public static DataTable GetListByHighDefenceGrow(int iHighDefenceGrow)
@@ -555,6 +631,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                objConnection.Close();
             }
         }
 
@@ -583,6 +663,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                objConnection.Close();
+            }
         }
 
         public static DataTable GetListByHighGuardGrow(int iHighGuardGrow)
@@ -605,6 +689,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                objConnection.Close();
             }
         }
 
@@ -632,6 +720,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                objConnection.Close();
+            }
         }
 
         public static DataTable GetListByHighLuckGrow(int iHighLuckGrow)
@@ -654,6 +746,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                objConnection.Close();
             }
         }
 
@@ -683,6 +779,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                objConnection.Close();
             }
         }
     }
