@@ -73,7 +73,7 @@ namespace bravedor
         }
 
         /// <summary>
-        /// True only after the ID constructor found a matching row. Save uses it to choose between
+        /// True after the ID constructor found a matching row or Create inserted one. Save uses it to choose between
         /// update and insert.
         /// </summary>
         public bool ExistInDatabase
@@ -597,9 +597,11 @@ namespace bravedor
                 command.Parameters.Add("@ID", SqlDbType.Int).Value = _iID;
                 // OUTPUT [INSERTED].[ID] makes the insert return the new identity as a scalar,
                 // which replaces whatever ID was set before. ExistInDatabase and the old-key
-                // snapshot are not touched here, so a later Save on this object calls Create
-                // again.
+                // snapshot are then set, so a later Save on this object calls Update.
                 _iID = System.Convert.ToInt32(command.ExecuteScalar().ToString());
+                _bExistInDataBase = true;
+                _iOldID = _iID;
+                _iOldTemplateID = _iTemplateID;
                 command.Dispose();
                 return true;
             }
@@ -680,7 +682,10 @@ namespace bravedor
                 // return false without setting Message, so a false result with an unchanged
                 // Message means no row matched.
                 if (row == 1)
+                {
+                    _iOldTemplateID = _iTemplateID;
                     return true;
+                }
             }
             catch (Exception ex)
             {
@@ -740,9 +745,9 @@ namespace bravedor
         /// </summary>
         public bool Save()
         {
-            // The choice rests on ExistInDatabase, which only the ID constructor sets, and only
-            // when its query returns a row. An object made with the empty constructor always
-            // inserts.
+            // The choice rests on ExistInDatabase, which the ID constructor sets when its query
+            // returns a row and Create sets after a successful insert. An object made with the
+            // empty constructor inserts on its first Save.
             if (_bExistInDataBase)
                 return Update();
             else
