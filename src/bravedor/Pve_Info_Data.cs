@@ -58,6 +58,10 @@ namespace bravedor
                 // null.
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         /// <summary>
         /// Matches Name exactly with "=". Whether case or trailing spaces matter depends on the
@@ -89,6 +93,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         /// <summary>
         /// Returns the rows whose Type equals iType. Empty table on no match, null on failure.
@@ -114,6 +122,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
         /// <summary>
@@ -142,6 +154,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         /// <summary>
         /// Compares the whole SimpleTemplateIds value as one string. A single id inside a list is
@@ -168,6 +184,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
         /// <summary>
@@ -196,6 +216,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         /// <summary>
         /// Whole-string match on HardTemplateIds, with the same rules as
@@ -222,6 +246,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
         /// <summary>
@@ -250,6 +278,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         /// <summary>
         /// Returns the rows whose Pic equals strPic exactly. A null argument gives null, as
@@ -276,6 +308,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
         /// <summary>
@@ -304,6 +340,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         /// <summary>
         /// Exact match on the whole SimpleGameScript value. A null argument gives null.
@@ -329,6 +369,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
         /// <summary>
@@ -356,6 +400,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         /// <summary>
         /// Exact match on the whole HardGameScript value. A null argument gives null.
@@ -382,6 +430,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         /// <summary>
         /// Exact match on the whole TerrorGameScript value. A null argument gives null.
@@ -407,6 +459,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
         /// <summary>
@@ -436,6 +492,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         /// <summary>
         /// Exact match on AdviceTips. Empty table on no match; null on failure or a null argument.
@@ -461,6 +521,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
     }
