@@ -268,7 +268,9 @@ namespace bravedor
 				cmd.ExecuteScalar();
 			
 				cmd.Dispose();
-			
+				m_bExistInDataBase = true;
+				m_iOldCondictionID = m_iCondictionID;
+				m_iOldQuestID = m_iQuestID;
 				return true;
             }
 			catch (Exception ex)
@@ -283,8 +285,8 @@ namespace bravedor
 		}
 
 		/// <summary>
-		/// Only the row found under the loaded key pair is rewritten. On an object that was never
-		/// loaded both old keys are 0, so this matches only a row with those keys.
+		/// Only the row found under the loaded key pair is rewritten. On an object that was neither
+		/// loaded nor created both old keys are 0, so this matches only a row with those keys.
 		/// </summary>
 		public bool Update()
 		{
@@ -314,7 +316,11 @@ namespace bravedor
 				// Zero affected rows, meaning the old key row is gone, returns false without
 				// setting Message.
 				if(res==1)
+				{
+					m_iOldCondictionID = m_iCondictionID;
+					m_iOldQuestID = m_iQuestID;
 					return true;
+				}
             }
 			catch (Exception ex)
 			{
@@ -363,8 +369,8 @@ namespace bravedor
 		}
 		
 		/// <summary>
-		/// Removes every condition of the quest, but returns true only when exactly one row was
-		/// deleted. With zero rows or several rows deleted it returns false and leaves Message
+		/// Removes every condition of the quest, and returns true when at least one row was
+		/// deleted. With zero rows deleted it returns false and leaves Message
 		/// unchanged.
 		/// </summary>
 		public bool DeleteAll()
@@ -381,7 +387,7 @@ namespace bravedor
 				int res = cmd.ExecuteNonQuery();
 				cmd.Dispose();
 
-				if(res==1)
+				if(res>=1)
 					return true;
             }
 			catch (Exception ex)
@@ -398,7 +404,7 @@ namespace bravedor
 
 
 		/// <summary>
-		/// An object that was loaded updates its row; every other object, including one whose load
+		/// An object that was loaded or created updates its row; every other object, including one whose load
 		/// failed, inserts a new row.
 		/// </summary>
 		public bool Save()
