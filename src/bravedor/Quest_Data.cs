@@ -62,6 +62,10 @@ namespace bravedor
 				// conversion error all end up as the same null.
 				return null;
 			}
+			finally
+			{
+				sqlCon.Close();
+			}
 		}
 	
 		public static DataTable GetListByQuestID(int iQuestID)
@@ -89,6 +93,10 @@ namespace bravedor
 			catch
 			{
 				return null;
+			}
+			finally
+			{
+				sqlCon.Close();
 			}
 		}
 	
@@ -125,6 +133,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+				sqlCon.Close();
+			}
 		}
 	
 		public static DataTable GetListByDetail(string strDetail)
@@ -153,6 +165,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    sqlCon.Close();
+			}
 		}	  
 	
 		public static DataTable GetListByObjective(string strObjective)
@@ -180,6 +196,10 @@ namespace bravedor
 			catch
 			{
 				return null;
+			}
+			finally
+			{
+			    sqlCon.Close();
 			}
 		}	 
 	
@@ -213,6 +233,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+				sqlCon.Close();
+			}
 		}
 	
 		/// <summary>
@@ -244,6 +268,10 @@ namespace bravedor
 			catch
 			{
 				return null;
+			}
+			finally
+			{
+			    sqlCon.Close();
 			}
 		}	  
 	
@@ -277,6 +305,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    sqlCon.Close();
+			}
 		}
 	
 		/// <summary>
@@ -308,6 +340,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    sqlCon.Close();
+			}
 		}	   
 	
 		public static DataTable GetListByIsOther(int iIsOther)
@@ -335,6 +371,10 @@ namespace bravedor
 			catch
 			{
 				return null;
+			}
+			finally
+			{
+			    sqlCon.Close();
 			}
 		}	
 	
@@ -368,6 +408,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    sqlCon.Close();
+			}
 		}
 	
 		public static DataTable GetListByRepeatInterval(int iRepeatInterval)
@@ -395,6 +439,10 @@ namespace bravedor
 			catch
 			{
 				return null;
+			}
+			finally
+			{
+			    sqlCon.Close();
 			}
 		}
 	
@@ -424,6 +472,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    sqlCon.Close();
+			}
 		}	  
 	
 		public static DataTable GetListByRewardGP(int iRewardGP)
@@ -451,6 +503,10 @@ namespace bravedor
 			catch
 			{
 				return null;
+			}
+			finally
+			{
+			    sqlCon.Close();
 			}
 		}
 	
@@ -480,6 +536,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    sqlCon.Close();
+			}
 		}
 	
 		public static DataTable GetListByRewardBindMoney(int iRewardBindMoney)
@@ -507,6 +567,10 @@ namespace bravedor
 			catch
 			{
 				return null;
+			}
+			finally
+			{
+			    sqlCon.Close();
 			}
 		}	 
 	
@@ -536,6 +600,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    sqlCon.Close();
+			}
 		}	
 	
 		public static DataTable GetListByRewardRiches(int iRewardRiches)
@@ -563,6 +631,10 @@ namespace bravedor
 			catch
 			{
 				return null;
+			}
+			finally
+			{
+			    sqlCon.Close();
 			}
 		}	  
 	
@@ -592,6 +664,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    sqlCon.Close();
+			}
 		}
 	
 		public static DataTable GetListByRewardBuffDate(int iRewardBuffDate)
@@ -620,6 +696,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    sqlCon.Close();
+			}
 		}	   
 	
 		public static DataTable GetListByRewardMoney(int iRewardMoney)
@@ -647,6 +727,10 @@ namespace bravedor
 			catch
 			{
 				return null;
+			}
+			finally
+			{
+			    sqlCon.Close();
 			}
 		}	 
 	
@@ -688,6 +772,10 @@ namespace bravedor
 				// no quest matched.
 				return null;
 			}
+			finally
+			{
+				sqlCon.Close();
+			}
 		}
 	
 		/// <summary>
@@ -720,6 +808,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    sqlCon.Close();
+			}
 		}	  
 	
 		/// <summary>
@@ -751,6 +843,10 @@ namespace bravedor
 			catch
 			{
 				return null;
+			}
+			finally
+			{
+			    sqlCon.Close();
 			}
 		}
 	
@@ -787,6 +883,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+				sqlCon.Close();
+			}
 		}
 	
 		/// <summary>
@@ -819,6 +919,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    sqlCon.Close();
+			}
 		}	  
 	
 		public static DataTable GetListByMapID(int iMapID)
@@ -846,6 +950,10 @@ namespace bravedor
 			catch
 			{
 				return null;
+			}
+			finally
+			{
+				sqlCon.Close();
 			}
 		}
 	
@@ -878,6 +986,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    sqlCon.Close();
+			}
 		}	 
 	
 		public static DataTable GetListByOneKeyFinishNeedMoney(int iOneKeyFinishNeedMoney)
@@ -905,6 +1017,10 @@ namespace bravedor
 			catch
 			{
 				return null;
+			}
+			finally
+			{
+			    sqlCon.Close();
 			}
 		}	 
 	
@@ -938,6 +1054,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    sqlCon.Close();
+			}
 		}
 	
 		public static DataTable GetListByStarLev(int iStarLev)
@@ -966,6 +1086,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    sqlCon.Close();
+			}
 		}
 	
 		public static DataTable GetListByNotMustCount(int iNotMustCount)
@@ -993,6 +1117,10 @@ namespace bravedor
 			catch
 			{
 				return null;
+			}
+			finally
+			{
+			    sqlCon.Close();
 			}
 		}	  
 	
@@ -1026,6 +1154,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    sqlCon.Close();
+			}
 		}
 	
 		public static DataTable GetListByLevel3NeedMoney(int iLevel3NeedMoney)
@@ -1053,6 +1185,10 @@ namespace bravedor
 			catch
 			{
 				return null;
+			}
+			finally
+			{
+			    sqlCon.Close();
 			}
 		}
 	
@@ -1082,6 +1218,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    sqlCon.Close();
+			}
 		}	 
 	
 		public static DataTable GetListByLevel5NeedMoney(int iLevel5NeedMoney)
@@ -1109,6 +1249,10 @@ namespace bravedor
 			catch
 			{
 				return null;
+			}
+			finally
+			{
+				sqlCon.Close();
 			}
 		}	 
 	}
