@@ -64,8 +64,8 @@ namespace bravedor
                 // every Quest_Goods column plus Name, while the single-table queries return
                 // Quest_Goods columns only.
                 da.Fill(Dsource);
-                // The command is disposed only on the success path. The adapter and the connection
-                // are not disposed in this method.
+                // The command is disposed only on the success path. The adapter is not disposed
+                // in this method, and the connection is closed in the finally block.
                 cmd.Dispose();
                 return Dsource;
             }
@@ -75,6 +75,10 @@ namespace bravedor
                 // query that matches nothing instead returns an empty table with its columns, so
                 // callers can tell the two cases apart.
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -110,6 +114,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -148,6 +156,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -181,6 +193,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -218,6 +234,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -250,6 +270,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -284,6 +308,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -317,6 +345,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -349,6 +381,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -385,6 +421,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -420,6 +460,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -452,6 +496,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -486,6 +534,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         /// <summary>
         /// 根据LuckCompose得到数据
@@ -517,6 +569,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
         /// <summary>
@@ -552,6 +608,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         /// <summary>
         /// 根据IsBind得到数据
@@ -585,6 +645,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -624,6 +688,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
