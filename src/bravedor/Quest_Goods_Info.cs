@@ -384,7 +384,7 @@ public class Quest_Goods_Info
 	/// </summary>
 	public bool Create()
 	{
-		string SQL = "INSERT INTO [Quest_Goods] ([QuestID],[RewardItemID],[IsSelect],[RewardItemValid],[RewardItemCount1],[RewardItemCount2],[RewardItemCount3],[RewardItemCount4],[RewardItemCount5],[StrengthenLevel],[AttackCompose],[DefendCompose],[AgilityCompose],[LuckCompose],[IsCount],[IsBind]) VALUES (@QuestID, @RewardItemID, @IsSelect, @RewardItemValid, @RewardItemCount1, @RewardItemCount2, @RewardItemCount3, @RewardItemCount4, @RewardItemCount5, @StrengthenLevel, @AttackCompose, @DefendCompose, @AgilityCompose, @LuckCompose, @IsCount, @IsBind );";
+		string SQL = "INSERT INTO [Quest_Goods] ([QuestID],[RewardItemID],[IsSelect],[RewardItemValid],[RewardItemCount1],[RewardItemCount2],[RewardItemCount3],[RewardItemCount4],[RewardItemCount5],[StrengthenLevel],[AttackCompose],[DefendCompose],[AgilityCompose],[LuckCompose],[IsCount],[IsBind]) OUTPUT [INSERTED].[ID] VALUES (@QuestID, @RewardItemID, @IsSelect, @RewardItemValid, @RewardItemCount1, @RewardItemCount2, @RewardItemCount3, @RewardItemCount4, @RewardItemCount5, @StrengthenLevel, @AttackCompose, @DefendCompose, @AgilityCompose, @LuckCompose, @IsCount, @IsBind );";
 
 		System.Data.SqlClient.SqlConnection conn = new System.Data.SqlClient.SqlConnection(ConnectDataBase.ConnectionString);	
 		conn.Open();
@@ -415,8 +415,9 @@ public class Quest_Goods_Info
             // ID changes only when the statement returns a value; otherwise it keeps whatever it
             // held before.
             if (ret != null)
-                _iID = System.Convert.ToInt32(ret.ToString());
+                _iOldID = _iID = System.Convert.ToInt32(ret.ToString());
 			command.Dispose();
+			_bExistInDataBase = true;
 			// True means the statement ran without an exception, not that a new ID was read back.
 			return true;
 		}
@@ -516,9 +517,9 @@ public class Quest_Goods_Info
 	}
 	
 	/// <summary>
-	/// Chooses the statement from the flag set at load time only; an object built with the empty
-	/// constructor always inserts, and a successful Create does not change the flag, so a second
-	/// Save inserts again.
+	/// Chooses the statement from the flag; an object built with the empty
+	/// constructor inserts first, and a successful Create sets the flag, so a second
+	/// Save updates.
 	/// </summary>
 	public bool Save()
 	{
@@ -535,8 +536,8 @@ public class Quest_Goods_Info
 	public string InsertQuery
 	{get{
 		return 
-			"INSERT INTO [Quest_Goods] ([QuestID],[RewardItemID],[IsSelect],[RewardItemValid],[RewardItemCount1],[RewardItemCount2],[RewardItemCount3],[RewardItemCount4],[RewardItemCount5],[StrengthenLevel],[AttackCompose],[DefendCompose],[AgilityCompose],[LuckCompose],[IsCount],[IsBind]"+
-", OUTPUT [INSERTED].[ID] VALUES (" +"'"+ QuestID+"'"+ ", " +"'"+ RewardItemID+"'"+ ", " +"N'" + (IsSelect? 1:0) +"'"+ ", " +"'"+ RewardItemValid+"'"+ ", " +"'"+ RewardItemCount1+"'"+ ", " +"'"+ RewardItemCount2+"'"+ ", " +"'"+ RewardItemCount3+"'"+ ", " +"'"+ RewardItemCount4+"'"+ ", " +"'"+ RewardItemCount5+"'"+ ", " +"'"+ StrengthenLevel+"'"+ ", " +"'"+ AttackCompose+"'"+ ", " +"'"+ DefendCompose+"'"+ ", " +"'"+ AgilityCompose+"'"+ ", " +"'"+ LuckCompose+"'"+ ", " +"N'" + (IsCount? 1:0) +"'"+ ", " +"N'" + (IsBind? 1:0) +"'"+ ", );";
+			"INSERT INTO [Quest_Goods] ([QuestID],[RewardItemID],[IsSelect],[RewardItemValid],[RewardItemCount1],[RewardItemCount2],[RewardItemCount3],[RewardItemCount4],[RewardItemCount5],[StrengthenLevel],[AttackCompose],[DefendCompose],[AgilityCompose],[LuckCompose],[IsCount],[IsBind])"+
+" OUTPUT [INSERTED].[ID] VALUES (" +"'"+ QuestID+"'"+ ", " +"'"+ RewardItemID+"'"+ ", " +"N'" + (IsSelect? 1:0) +"'"+ ", " +"'"+ RewardItemValid+"'"+ ", " +"'"+ RewardItemCount1+"'"+ ", " +"'"+ RewardItemCount2+"'"+ ", " +"'"+ RewardItemCount3+"'"+ ", " +"'"+ RewardItemCount4+"'"+ ", " +"'"+ RewardItemCount5+"'"+ ", " +"'"+ StrengthenLevel+"'"+ ", " +"'"+ AttackCompose+"'"+ ", " +"'"+ DefendCompose+"'"+ ", " +"'"+ AgilityCompose+"'"+ ", " +"'"+ LuckCompose+"'"+ ", " +"N'" + (IsCount? 1:0) +"'"+ ", " +"N'" + (IsBind? 1:0) +"'"+ ");";
 	}}
 		
 	/// <summary>
@@ -559,9 +560,8 @@ public class Quest_Goods_Info
 	;}}
 
 	/// <summary>
-	/// Removes every reward row of the quest, but returns true only when exactly one row was
-	/// deleted; a quest with three rows is cleared and still reports false, and a quest with none
-	/// also gives false.
+	/// Removes every reward row of the quest, and returns true when at least one row was
+	/// deleted; a quest with none gives false.
 	/// </summary>
 	public bool DeleteAll()
 	{
@@ -575,7 +575,7 @@ public class Quest_Goods_Info
 			command.Parameters.Add("@QuestID", System.Data.SqlDbType.Int).Value = QuestID;
 			int ret = command.ExecuteNonQuery();
 			command.Dispose();
-			if (ret == 1)
+			if (ret > 0)
 			{
 				return true;
 			}
