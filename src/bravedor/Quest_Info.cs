@@ -16,8 +16,8 @@ namespace bravedor
 		#region Fields
 		
 		/// <summary>
-		/// Only the loading constructor sets this flag. Create and Delete leave it unchanged, and
-		/// Save relies on it to choose between UPDATE and INSERT.
+		/// The loading constructor and Create set this flag. Delete leaves it unchanged, and Save
+		/// relies on it to choose between UPDATE and INSERT.
 		/// </summary>
 		private bool m_bExistInDataBase = false;
 		
@@ -703,8 +703,8 @@ namespace bravedor
 		
 		/// <summary>
 		/// Inserts all fields as a new row. Returns true when no exception occurs, and otherwise
-		/// false with the error in Message, for example when the key is a duplicate. It does not
-		/// set ExistInDatabase.
+		/// false with the error in Message, for example when the key is a duplicate. On success it
+		/// sets ExistInDatabase.
 		/// </summary>
 		public bool Create()
 		{
@@ -783,6 +783,8 @@ namespace bravedor
 				// Any result is ignored. Success here means only that the statement did not throw.
 				cmd.ExecuteScalar();
 				cmd.Dispose();
+				m_bExistInDataBase = true;
+				m_iOldID = m_iID;
 				return true;
 			}
 			catch (Exception err)
@@ -877,7 +879,10 @@ namespace bravedor
 				int val = cmd.ExecuteNonQuery();
 				cmd.Dispose();
 				if( val == 1 )
+				{
+					m_iOldID = m_iID;
 					return true;
+				}
 				else
 					return false;
 			}
@@ -943,7 +948,7 @@ namespace bravedor
 		#region Property
 		
 		/// <summary>
-		/// Builds a literal INSERT statement for export. The column list stops at EndDate, so any
+		/// Builds a literal INSERT statement for export. The column list covers every column, so any
 		/// column added or removed must be changed in both the list and the values, which are in
 		/// the same order. Numbers are quoted, and SQL Server converts them to the column type.
 		/// Strings are wrapped in N'…' with each quote doubled; for example, O'Neil becomes
@@ -953,7 +958,7 @@ namespace bravedor
 		{
 			get
 			{ 
-				return "INSERT INTO [Quest] ([ID],[QuestID],[Title],[Detail],[Objective],[NeedMinLevel],[NeedMaxLevel],[PreQuestID],[NextQuestID],[IsOther],[CanRepeat],[RepeatInterval],[RepeatMax],[RewardGP],[RewardGold],[RewardBindMoney],[RewardOffer],[RewardRiches],[RewardBuffID],[RewardBuffDate],[RewardMoney],[Rands],[RandDouble],[TimeMode],[StartDate],[EndDate]) " +
+				return "INSERT INTO [Quest] ([ID],[QuestID],[Title],[Detail],[Objective],[NeedMinLevel],[NeedMaxLevel],[PreQuestID],[NextQuestID],[IsOther],[CanRepeat],[RepeatInterval],[RepeatMax],[RewardGP],[RewardGold],[RewardBindMoney],[RewardOffer],[RewardRiches],[RewardBuffID],[RewardBuffDate],[RewardMoney],[Rands],[RandDouble],[TimeMode],[StartDate],[EndDate],[MapID],[AutoEquip],[OneKeyFinishNeedMoney],[Rank],[StarLev],[NotMustCount],[Level2NeedMoney],[Level3NeedMoney],[Level4NeedMoney],[Level5NeedMoney]) " +
 						" VALUES (" +
 						("'"+ID+"'") + ", " +
 						("'"+QuestID+"'") + ", " +
@@ -979,8 +984,18 @@ namespace bravedor
 						("'"+Rands+"'") + ", " +
 						("'"+RandDouble+"'") + ", " +
 						("N'" + (TimeMode?1:0) + "'") + ", " +
-						("'"+StartDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + ", " +
-						("'"+EndDate.ToString("yyyy-MM-dd HH:mm:ss")+"')");
+						(StartDate==System.DateTime.MinValue?"NULL":"'"+StartDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + ", " +
+						(EndDate==System.DateTime.MinValue?"NULL":"'"+EndDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + ", " +
+						("'"+MapID+"'") + ", " +
+						("N'" + (AutoEquip?1:0) + "'") + ", " +
+						("'"+OneKeyFinishNeedMoney+"'") + ", " +
+						(Rank==null?"NULL":"N'"+Rank.Replace("'", "''")+"'") + ", " +
+						("'"+StarLev+"'") + ", " +
+						("'"+NotMustCount+"'") + ", " +
+						("'"+Level2NeedMoney+"'") + ", " +
+						("'"+Level3NeedMoney+"'") + ", " +
+						("'"+Level4NeedMoney+"'") + ", " +
+						("'"+Level5NeedMoney+"'") + ")";
 			}
 		}
 
@@ -1018,8 +1033,8 @@ namespace bravedor
 						("'"+Rands+"'") + ", [RandDouble] = " +
 						("'"+RandDouble+"'") + ", [TimeMode] = " +
 						("N'" + (TimeMode?1:0) + "'") + ", [StartDate] = " +
-						("'"+StartDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + ", [EndDate] = " +
-						("'"+EndDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + ", [MapID] = " +
+						(StartDate==System.DateTime.MinValue?"NULL":"'"+StartDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + ", [EndDate] = " +
+						(EndDate==System.DateTime.MinValue?"NULL":"'"+EndDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + ", [MapID] = " +
 						("'"+MapID+"'") + ", [AutoEquip] = " +
 						("N'" + (AutoEquip?1:0) + "'") + ", [OneKeyFinishNeedMoney] = " +
 						("'"+OneKeyFinishNeedMoney+"'") + ", [Rank] = " +
