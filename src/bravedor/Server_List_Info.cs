@@ -253,9 +253,11 @@ namespace bravedor
 				// The scalar result is ignored. Success means only that no exception was raised.
 				cmd.ExecuteScalar();
 			    cmd.Dispose();
+				m_bExistInDataBase=true;
+				m_iOldID=m_iID;
 
-				// ExistInDatabase is not set here, so a second Save() on this object tries another
-				// INSERT.
+				// ExistInDatabase and OldID are set here, so a second Save() on this object runs
+				// an UPDATE.
 				return true;
 			}
 			catch(Exception err){
@@ -274,7 +276,7 @@ namespace bravedor
 		/// </summary>
 		public bool Update(){
 			// The row is located by OldID, which allows ID itself to be rewritten. For an object
-			// that was not loaded by ID, OldID is 0.
+			// that was neither loaded by ID nor created, OldID is 0.
 			string strSql="UPDATE [Server_List] SET [ID] = @ID, [Name] = @Name, [IP] = @IP, [Port] = @Port, [State] = @State, [Online] = @Online, [Total] = @Total, [Room] = @Room, [Remark] = @Remark, [RSA] = @RSA, [MustLevel] = @MustLevel, [LowestLevel] = @LowestLevel, [NewerServer] = @NewerServer WHERE ID = @OldID";
 			SqlConnection objSqlConnection=new SqlConnection(ddtankconnect.ConnectDataBase.ConnectionString);
 			objSqlConnection.Open();
@@ -300,7 +302,7 @@ namespace bravedor
     			cmd.Dispose();
 				// This returns true only when exactly one row changed. It returns false for 0 rows
 				// (OldID not found) or for more than one.
-				if( i==1 ) return true; else return false;
+				if( i==1 ){ m_iOldID=m_iID; return true; } else return false;
 			}
 			catch(Exception err){
 				m_strMessage = err.Message;
@@ -316,8 +318,7 @@ namespace bravedor
 		/// 删除
 		/// </summary>
 		public bool Delete(){
-			// The delete keys on the current ID, not OldID. If ID was edited after loading, a
-			// different row is targeted.
+			// The delete keys on OldID for a row known to exist, otherwise on the current ID.
 			string strSql="DELETE FROM [Server_List] WHERE 1=1  AND [ID] = @ID";
 			SqlConnection objSqlConnection=new SqlConnection(ddtankconnect.ConnectDataBase.ConnectionString);
 			objSqlConnection.Open();
@@ -325,11 +326,11 @@ namespace bravedor
 			{
                 SqlCommand cmd = new SqlCommand(strSql, objSqlConnection);
     			cmd.CommandType = CommandType.Text;
-				cmd.Parameters.Add("@ID",SqlDbType.Int).Value=m_iID;
+				cmd.Parameters.Add("@ID",SqlDbType.Int).Value=m_bExistInDataBase ? m_iOldID : m_iID;
     			int i = cmd.ExecuteNonQuery();
     			cmd.Dispose();
 				// This returns false when no row had this ID.
-				if( i==1 ) return true; else return false;
+				if( i==1 ){ m_iOldID=m_iID; return true; } else return false;
 			}
 			catch(Exception err){
 				m_strMessage = err.Message;
@@ -345,7 +346,7 @@ namespace bravedor
 		/// 保存
 		/// </summary>
 		public bool Save(){
-			// The branch depends only on ExistInDatabase from the ID constructor.
+			// The branch depends only on ExistInDatabase, set by the ID constructor or by Create.
 			if( m_bExistInDataBase ) return Update();
 			else return Create();
 		}
@@ -439,7 +440,7 @@ namespace bravedor
 		{
 			get
 			{
-				// Like Delete, this uses the current ID, not OldID.
+				// This uses the current ID, not OldID.
 				return  "DELETE FROM [Server_List] WHERE 1=1  AND [ID] = " + 
 					"'" + ID + "'";
 			}
