@@ -121,6 +121,8 @@ namespace bravedor
 
                 command.ExecuteScalar();
                 command.Dispose();
+                m_bExistInDataBase = true;
+                m_iOldShopId = m_iShopId;
                 return true;
 
             }
@@ -158,7 +160,7 @@ namespace bravedor
                 command.Dispose();
                 // A match on zero rows, or on more than one, returns false with Message left
                 // unchanged, so false does not always come with an error text.
-                if ( intRowCount == 1 ) return true;
+                if ( intRowCount == 1 ) { m_iOldShopId = m_iShopId; return true; }
             }
             catch (Exception e)
             {
@@ -206,8 +208,8 @@ namespace bravedor
         }		
 
         /// <summary>
-        /// ExistInDatabase is set only by the loading constructor. After Create succeeds it stays
-        /// false, so a second Save inserts again instead of updating.
+        /// ExistInDatabase is set by the loading constructor and by Create, so a second Save
+        /// updates the row instead of inserting again.
         /// </summary>
         public bool Save()
         {
