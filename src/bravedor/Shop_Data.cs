@@ -43,6 +43,9 @@ namespace bravedor
 			}catch
 			{
 				return null;
+			}finally
+			{
+				myConnection.Close();
 			}
 		}
 		/// <summary>
@@ -72,6 +75,9 @@ namespace bravedor
 			}catch
 			{
 				return null;
+			}finally
+			{
+				myConnection.Close();
 			}
 		}
 		/// <summary>
@@ -97,6 +103,9 @@ namespace bravedor
 			}catch
 			{
 				return null;
+			}finally
+			{
+				myConnection.Close();
 			}
 		}
 		/// <summary>
@@ -123,6 +132,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    myConnection.Close();
+			}
 		}
 		/// <summary>
 		/// Same contract as GetListByID, filtering on TemplateID. Unlike GetList, it does not join
@@ -148,6 +161,9 @@ namespace bravedor
 			}catch
 			{
 				return null;
+			}finally
+			{
+				myConnection.Close();
 			}
 		}
 		/// <summary>
@@ -173,6 +189,10 @@ namespace bravedor
 			}catch
 			{
 				return null;
+			}
+			finally
+			{
+			    myConnection.Close();
 			}
 		}
 		/// <summary>
@@ -200,6 +220,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    myConnection.Close();
+			}
 		}
 		/// <summary>
 		/// IsBind is taken as a double, not a bool, so any number can be passed. Only rows holding
@@ -225,6 +249,10 @@ namespace bravedor
 			}catch
 			{
 				return null;
+			}
+			finally
+			{
+			    myConnection.Close();
 			}
 		}
 		/// <summary>
@@ -252,6 +280,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    myConnection.Close();
+			}
 		}
 		/// <summary>
 		/// Same contract as GetListByID, filtering on Label.
@@ -276,6 +308,10 @@ namespace bravedor
 			}catch
 			{
 				return null;
+			}
+			finally
+			{
+			    myConnection.Close();
 			}
 		}
 		/// <summary>
@@ -302,6 +338,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    myConnection.Close();
+			}
 		}
 		/// <summary>
 		/// Same contract as GetListByID, filtering on AUnit.
@@ -326,6 +366,10 @@ namespace bravedor
 			}catch
 			{
 				return null;
+			}
+			finally
+			{
+			    myConnection.Close();
 			}
 		}
 		/// <summary>
@@ -353,6 +397,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    myConnection.Close();
+			}
 		}
 		/// <summary>
 		/// Same contract as GetListByID, filtering on AValue1.
@@ -377,6 +425,10 @@ namespace bravedor
 			}catch
 			{
 				return null;
+			}
+			finally
+			{
+			    myConnection.Close();
 			}
 		}
 		/// <summary>
@@ -403,6 +455,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    myConnection.Close();
+			}
 		}
 		/// <summary>
 		/// Same contract as GetListByID, filtering on AValue2.
@@ -427,6 +483,10 @@ namespace bravedor
 			}catch
 			{
 				return null;
+			}
+			finally
+			{
+			    myConnection.Close();
 			}
 		}
 		/// <summary>
@@ -453,6 +513,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    myConnection.Close();
+			}
 		}
 		/// <summary>
 		/// Same contract as GetListByID, filtering on AValue3.
@@ -477,6 +541,10 @@ namespace bravedor
 			}catch
 			{
 				return null;
+			}
+			finally
+			{
+			    myConnection.Close();
 			}
 		}
 		/// <summary>
@@ -503,6 +571,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    myConnection.Close();
+			}
 		}
 		/// <summary>
 		/// Exact float match on BPrice1.
@@ -527,6 +599,10 @@ namespace bravedor
 			}catch
 			{
 				return null;
+			}
+			finally
+			{
+			    myConnection.Close();
 			}
 		}
 		/// <summary>
@@ -553,6 +629,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    myConnection.Close();
+			}
 		}
 		/// <summary>
 		/// Exact float match on BPrice2.
@@ -577,6 +657,10 @@ namespace bravedor
 			}catch
 			{
 				return null;
+			}
+			finally
+			{
+			    myConnection.Close();
 			}
 		}
 		/// <summary>
@@ -603,6 +687,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    myConnection.Close();
+			}
 		}
 		/// <summary>
 		/// Exact float match on BPrice3.
@@ -627,6 +715,10 @@ namespace bravedor
 			}catch
 			{
 				return null;
+			}
+			finally
+			{
+			    myConnection.Close();
 			}
 		}
 		/// <summary>
@@ -653,6 +745,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    myConnection.Close();
+			}
 		}
 		/// <summary>
 		/// Same contract as GetListByID, filtering on CUnit.
@@ -677,6 +773,10 @@ namespace bravedor
 			}catch
 			{
 				return null;
+			}
+			finally
+			{
+			    myConnection.Close();
 			}
 		}
 		/// <summary>
@@ -703,6 +803,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    myConnection.Close();
+			}
 		}
 		/// <summary>
 		/// Same contract as GetListByID, filtering on CValue1.
@@ -727,6 +831,10 @@ namespace bravedor
 			}catch
 			{
 				return null;
+			}
+			finally
+			{
+			    myConnection.Close();
 			}
 		}
 		/// <summary>
@@ -753,6 +861,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    myConnection.Close();
+			}
 		}
 		/// <summary>
 		/// Same contract as GetListByID, filtering on CValue2.
@@ -778,6 +890,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    myConnection.Close();
+			}
 		}
 		/// <summary>
 		/// Exact float match on CPrice3.
@@ -802,6 +918,10 @@ namespace bravedor
 			}catch
 			{
 				return null;
+			}
+			finally
+			{
+			    myConnection.Close();
 			}
 		}
 		/// <summary>
@@ -829,6 +949,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    myConnection.Close();
+			}
 		}
 		/// <summary>
 		/// Same contract as GetListByID, filtering on CValue3.
@@ -853,6 +977,10 @@ namespace bravedor
 			}catch
 			{
 				return null;
+			}
+			finally
+			{
+			    myConnection.Close();
 			}
 		}
 		/// <summary>
@@ -880,6 +1008,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    myConnection.Close();
+			}
 		}
 		/// <summary>
 		/// Same contract as GetListByID, filtering on LimitCount. Passing 0 returns only rows that
@@ -905,6 +1037,10 @@ namespace bravedor
 			}catch
 			{
 				return null;
+			}
+			finally
+			{
+			    myConnection.Close();
 			}
 		}
 		/// <summary>
@@ -935,6 +1071,9 @@ namespace bravedor
 			}catch
 			{
 				return null;
+			}finally
+			{
+				myConnection.Close();
 			}
 		}
 		/// <summary>
@@ -962,6 +1101,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+			    myConnection.Close();
+			}
 		}
 		/// <summary>
 		/// The bool is sent as bit: true matches 1 and false matches 0. Rows where CanBuy is NULL
@@ -987,6 +1130,9 @@ namespace bravedor
 			}catch
 			{
 				return null;
+			}finally
+			{
+				myConnection.Close();
 			}
 		}
 		#endregion
