@@ -65,6 +65,10 @@ namespace bravedor
 				// the exception is discarded. The caller cannot tell which one occurred.
 				return null;
 			}
+			finally
+			{
+				conn.Close();
+			}
         }
 
         public static DataTable GetListByName(string strName)
@@ -96,6 +100,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListByRemark(string strRemark)
@@ -125,6 +133,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListByCategoryID(int iCategoryID)
@@ -152,6 +164,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -182,6 +198,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListByDefence(int iDefence)
@@ -209,6 +229,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -238,6 +262,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListByLuck(int iLuck)
@@ -265,6 +293,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -294,6 +326,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListByQuality(int iQuality)
@@ -321,6 +357,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -350,6 +390,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListByMaxCount(int iMaxCount)
@@ -377,6 +421,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -407,6 +455,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListByNeedLevel(int iNeedLevel)
@@ -435,6 +487,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -465,6 +521,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListByCanCompose(bool bCanCompose)
@@ -492,6 +552,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -521,6 +585,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListByCanEquip(bool bCanEquip)
@@ -548,6 +616,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -577,6 +649,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListByCanDelete(bool bCanDelete)
@@ -604,6 +680,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -633,6 +713,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListByData(string strData)
@@ -660,6 +744,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -690,6 +778,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListByProperty1(int iProperty1)
@@ -719,6 +811,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListByProperty2(int iProperty2)
@@ -746,6 +842,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -775,6 +875,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListByProperty4(int iProperty4)
@@ -802,6 +906,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -831,6 +939,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListByProperty6(int iProperty6)
@@ -858,6 +970,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -887,6 +1003,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListByProperty8(int iProperty8)
@@ -915,6 +1035,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListByValid(int iValid)
@@ -942,6 +1066,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -972,6 +1100,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListByBindType(int iBindType)
@@ -999,6 +1131,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -1028,6 +1164,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListByFusionRate(int iFusionRate)
@@ -1055,6 +1195,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -1084,6 +1228,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListByHole(string strHole)
@@ -1111,6 +1259,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -1140,6 +1292,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListByReclaimValue(int iReclaimValue)
@@ -1168,6 +1324,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListByReclaimType(int iReclaimType)
@@ -1195,6 +1355,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -1225,6 +1389,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListByFloorPrice(int iFloorPrice)
@@ -1254,6 +1422,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListBySuitId(int iSuitId)
@@ -1281,6 +1453,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -1311,6 +1487,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListByAddTime(DateTime dteAddTime)
@@ -1340,6 +1520,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -1374,6 +1558,10 @@ namespace bravedor
 			{
 				return null;
 			}
+			finally
+			{
+				conn.Close();
+			}
 		}
 
         public static DataTable GetListNotInActiveAwardByActiveID(int ActiveID)
@@ -1405,6 +1593,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListNotInShop_item()
@@ -1434,6 +1626,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public static DataTable GetListNotInQUA_item()
@@ -1460,6 +1656,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -1488,6 +1688,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -1518,6 +1722,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
     }
