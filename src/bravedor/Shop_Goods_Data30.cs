@@ -63,6 +63,10 @@ public class Shop_Goods_Data30
 			// a server error all look the same to the caller.
 			return null;
 		}
+		finally
+		{
+			conn.Close();
+		}
 	}
 
 	/// <summary>
@@ -98,6 +102,10 @@ public class Shop_Goods_Data30
 		{
 			return null;
 		}
+		finally
+		{
+			conn.Close();
+		}
 	}
 
 	/// <summary>
@@ -131,6 +139,10 @@ public class Shop_Goods_Data30
 		{
 			return null;
 		}
+		finally
+		{
+			conn.Close();
+		}
 	}
 
 	/// <summary>
@@ -162,6 +174,10 @@ public class Shop_Goods_Data30
 		catch
 		{
 			return null;
+		}
+		finally
+		{
+			conn.Close();
 		}
 	}
 
@@ -196,6 +212,10 @@ public class Shop_Goods_Data30
 		{
 			return null;
 		}
+		finally
+		{
+			conn.Close();
+		}
 	}
 
 	/// <summary>
@@ -228,6 +248,10 @@ public class Shop_Goods_Data30
 		{
 			return null;
 		}
+		finally
+		{
+		    conn.Close();
+		}
 	}
 
 	/// <summary>
@@ -258,6 +282,10 @@ public class Shop_Goods_Data30
 		catch
 		{
 			return null;
+		}
+		finally
+		{
+		    conn.Close();
 		}
 	}
 
@@ -290,6 +318,10 @@ public class Shop_Goods_Data30
 		{
 			return null;
 		}
+		finally
+		{
+		    conn.Close();
+		}
 	}
 
 	/// <summary>
@@ -320,6 +352,10 @@ public class Shop_Goods_Data30
 		catch
 		{
 			return null;
+		}
+		finally
+		{
+		    conn.Close();
 		}
 	}
 
@@ -352,6 +388,10 @@ public class Shop_Goods_Data30
 		{
 			return null;
 		}
+		finally
+		{
+			conn.Close();
+		}
 	}
 
 	/// <summary>
@@ -382,6 +422,10 @@ public class Shop_Goods_Data30
 		catch
 		{
 			return null;
+		}
+		finally
+		{
+		    conn.Close();
 		}
 	}
 
@@ -414,6 +458,10 @@ public class Shop_Goods_Data30
 		{
 			return null;
 		}
+		finally
+		{
+		    conn.Close();
+		}
 	}
 
 	/// <summary>
@@ -444,6 +492,10 @@ public class Shop_Goods_Data30
 		catch
 		{
 			return null;
+		}
+		finally
+		{
+		    conn.Close();
 		}
 	}
 
@@ -477,6 +529,10 @@ public class Shop_Goods_Data30
 		{
 			return null;
 		}
+		finally
+		{
+		    conn.Close();
+		}
 	}
 
 	/// <summary>
@@ -508,6 +564,10 @@ public class Shop_Goods_Data30
 		catch
 		{
 			return null;
+		}
+		finally
+		{
+		    conn.Close();
 		}
 	}
 
@@ -542,6 +602,10 @@ public class Shop_Goods_Data30
 		{
 			return null;
 		}
+		finally
+		{
+			conn.Close();
+		}
 	}
 
 	/// <summary>
@@ -573,6 +637,10 @@ public class Shop_Goods_Data30
 		catch
 		{
 			return null;
+		}
+		finally
+		{
+		    conn.Close();
 		}
 	}
 
@@ -606,6 +674,10 @@ public class Shop_Goods_Data30
 		{
 			return null;
 		}
+		finally
+		{
+		    conn.Close();
+		}
 	}
 
 	/// <summary>
@@ -637,6 +709,10 @@ public class Shop_Goods_Data30
 		catch
 		{
 			return null;
+		}
+		finally
+		{
+		    conn.Close();
 		}
 	}
 
@@ -670,6 +746,10 @@ public class Shop_Goods_Data30
 		{
 			return null;
 		}
+		finally
+		{
+		    conn.Close();
+		}
 	}
 
 	/// <summary>
@@ -702,6 +782,10 @@ public class Shop_Goods_Data30
 		{
 			return null;
 		}
+		finally
+		{
+		    conn.Close();
+		}
 	}
 
 	/// <summary>
@@ -732,6 +816,10 @@ public class Shop_Goods_Data30
 		catch
 		{
 			return null;
+		}
+		finally
+		{
+		    conn.Close();
 		}
 	}
 
@@ -764,6 +852,10 @@ public class Shop_Goods_Data30
 		{
 			return null;
 		}
+		finally
+		{
+		    conn.Close();
+		}
 	}
 
 	/// <summary>
@@ -794,6 +886,10 @@ public class Shop_Goods_Data30
 		catch
 		{
 			return null;
+		}
+		finally
+		{
+		    conn.Close();
 		}
 	}
 
@@ -827,6 +923,10 @@ public class Shop_Goods_Data30
 		{
 			return null;
 		}
+		finally
+		{
+			conn.Close();
+		}
 	}
 
 	/// <summary>
@@ -857,6 +957,10 @@ public class Shop_Goods_Data30
 		catch
 		{
 			return null;
+		}
+		finally
+		{
+			conn.Close();
 		}
 	}
 
@@ -889,6 +993,10 @@ public class Shop_Goods_Data30
 		{
 			return null;
 		}
+		finally
+		{
+			conn.Close();
+		}
 	}
 
 	/// <summary>
@@ -919,6 +1027,10 @@ public class Shop_Goods_Data30
 		catch
 		{
 			return null;
+		}
+		finally
+		{
+			conn.Close();
 		}
 	}
 
@@ -951,6 +1063,10 @@ public class Shop_Goods_Data30
 		{
 			return null;
 		}
+		finally
+		{
+			conn.Close();
+		}
 	}
 
 	/// <summary>
@@ -981,6 +1097,10 @@ public class Shop_Goods_Data30
 		catch
 		{
 			return null;
+		}
+		finally
+		{
+			conn.Close();
 		}
 	}
 
@@ -1013,6 +1133,10 @@ public class Shop_Goods_Data30
 		{
 			return null;
 		}
+		finally
+		{
+			conn.Close();
+		}
 	}
 
 	/// <summary>
@@ -1043,6 +1167,10 @@ public class Shop_Goods_Data30
 		catch
 		{
 			return null;
+		}
+		finally
+		{
+			conn.Close();
 		}
 	}
 
@@ -1075,6 +1203,10 @@ public class Shop_Goods_Data30
 		{
 			return null;
 		}
+		finally
+		{
+		    conn.Close();
+		}
 	}
 
 	/// <summary>
@@ -1105,6 +1237,10 @@ public class Shop_Goods_Data30
 		catch
 		{
 			return null;
+		}
+		finally
+		{
+		    conn.Close();
 		}
 	}
 
@@ -1142,6 +1278,10 @@ public class Shop_Goods_Data30
 		{
 			return null;
 		}
+		finally
+		{
+			conn.Close();
+		}
 	}
 
 	/// <summary>
@@ -1172,6 +1312,10 @@ public class Shop_Goods_Data30
 		catch
 		{
 			return null;
+		}
+		finally
+		{
+		    conn.Close();
 		}
 	}
 
@@ -1204,6 +1348,10 @@ public class Shop_Goods_Data30
 		{
 			return null;
 		}
+		finally
+		{
+		    conn.Close();
+		}
 	}
 
 	/// <summary>
@@ -1234,6 +1382,10 @@ public class Shop_Goods_Data30
 		catch
 		{
 			return null;
+		}
+		finally
+		{
+		    conn.Close();
 		}
 	}
 
@@ -1267,6 +1419,10 @@ public class Shop_Goods_Data30
 		{
 			return null;
 		}
+		finally
+		{
+		    conn.Close();
+		}
 	}
 
 	/// <summary>
@@ -1299,6 +1455,10 @@ public class Shop_Goods_Data30
 		{
 			return null;
 		}
+		finally
+		{
+		    conn.Close();
+		}
 	}
 
 	/// <summary>
@@ -1329,6 +1489,10 @@ public class Shop_Goods_Data30
 		catch
 		{
 			return null;
+		}
+		finally
+		{
+			conn.Close();
 		}
 	}
 	#endregion
