@@ -226,8 +226,8 @@ namespace bravedor
 		/// </value>
 		public bool ExistInDatabase
 		{
-			// True only when the constructor that takes a TemplateID found a row. Nothing in this
-			// class changes it afterwards, not even Create or Delete.
+			// True when the constructor that takes a TemplateID found a row, or after Create has
+			// inserted one. Delete does not change it.
 			get { return m_bExistInDataBase; }
 		}
 
@@ -744,7 +744,8 @@ namespace bravedor
 				sqlComm.ExecuteScalar();
 				
 				sqlComm.Dispose();
-				
+				m_bExistInDataBase = true;
+				m_iOldTemplateID = m_iTemplateID;
 				return true;
 			}
 			catch(Exception ex)
@@ -891,7 +892,7 @@ namespace bravedor
 
 				// @OldTemplateID holds the key the row had when it was loaded. Because of it,
 				// TemplateID can be changed and saved: the row found by the old key is rewritten
-				// with the new one. On an instance built without loading, this is 0.
+				// with the new one. On an instance built without loading, this is 0 until Create inserts it.
 				sqlComm.Parameters.Add("@OldTemplateID",SqlDbType.Int).Value = m_iOldTemplateID;
 
                 // The count of affected rows decides the result. Only exactly one changed row
@@ -903,7 +904,10 @@ namespace bravedor
 
 				// Any other count falls through to the final return false, with no message set.
 				if(result == 1)
+				{
+					m_iOldTemplateID = m_iTemplateID;
 					return true;
+				}
 			}
 			catch(Exception ex)
 			{
@@ -971,10 +975,10 @@ namespace bravedor
         /// </returns>
         public bool Save()
         {
-            // The choice depends only on whether the constructor found the row. An instance made
-            // with the parameterless constructor always inserts, even if a row with the same
-            // TemplateID already exists, and that insert fails if the table rejects duplicate
-            // keys.
+            // The choice depends on whether the constructor found the row or an earlier Create
+            // inserted it. An instance made with the parameterless constructor inserts on its
+            // first Save, even if a row with the same TemplateID already exists, and that insert
+            // fails if the table rejects duplicate keys.
             if (m_bExistInDataBase)
                 return Update();
             else
@@ -1031,7 +1035,7 @@ namespace bravedor
 							", " + "'" + Property8 + "'" + 
 							", " + "'" + Valid + "'" + 
 							", " + "'" + Count + "'" + 
-							", " + "'" + AddTime.ToString("yyyy-MM-dd HH:mm:ss")   + "'" + 
+							", " + ((AddTime==DateTime.MinValue)?"NULL":"'"+AddTime.ToString("yyyy-MM-dd HH:mm:ss")+"'") + 
 							", " + "'" + BindType + "'" + 
 							", " + "'" + FusionType + "'" + 
 							", " + "'" + FusionRate + "'" + 
@@ -1052,7 +1056,7 @@ namespace bravedor
 			{
 				// The WHERE clause uses m_iOldTemplateID, not TemplateID, so the script can move a
 				// loaded row to a new template number. For an instance that was never loaded,
-				// m_iOldTemplateID is 0, and the script targets the row whose TemplateID is 0.
+				// m_iOldTemplateID is 0 until Create inserts it, and the script targets the row whose TemplateID is 0.
 				return  "UPDATE [Shop_Goods] SET [TemplateID] = " + "'" + TemplateID + "'" + 
                             ", [Name] = " + ((Name == null) ? "NULL" : "N'" + EscapeSql(Name) + "'") +
                             ", [Remark] = " + ((Remark == null) ? "NULL" : "N'" + EscapeSql(Remark) + "'") +
@@ -1087,7 +1091,7 @@ namespace bravedor
                             ", [Property8] = " + "'" + Property8 + "'" + 
                             ", [Valid] = " + "'" + Valid + "'" + 
                             ", [Count] = " + "'" + Count + "'" + 
-                            ", [AddTime] = " + "'" + AddTime.ToString("yyyy-MM-dd HH:mm:ss")   + "'" + 
+                            ", [AddTime] = " + ((AddTime==DateTime.MinValue)?"NULL":"'"+AddTime.ToString("yyyy-MM-dd HH:mm:ss")+"'") + 
                             ", [BindType] = " + "'" + BindType + "'" + 
                             ", [FusionType] = " + "'" + FusionType + "'" + 
                             ", [FusionRate] = " + "'" + FusionRate + "'" + 
@@ -1127,7 +1131,7 @@ namespace bravedor
 		#region Private Variables
 		private string	m_strMessage;
 		/// <summary>
-		/// Set only by the loading constructor, and it decides whether Save inserts or updates.
+		/// Set by the loading constructor and by a successful Create, and it decides whether Save inserts or updates.
 		/// </summary>
 		private bool	m_bExistInDataBase = false;
 
@@ -1166,8 +1170,8 @@ namespace bravedor
 		private int m_iValid ;
 		private int m_iCount ;
 		/// <summary>
-		/// DateTime.MinValue here means no time: it is written as NULL by Create and Update, but as
-		/// a literal date by the script properties.
+		/// DateTime.MinValue here means no time: it is written as NULL by Create, Update and the
+		/// script properties.
 		/// </summary>
 		private DateTime m_dteAddTime ;
 		private int m_iBindType ;
@@ -1182,7 +1186,7 @@ namespace bravedor
 
 		/// <summary>
 		/// Key of the row as loaded. It is the only key used by Update and UpdateQuery, and it
-		/// stays 0 unless a row was loaded.
+		/// stays 0 unless a row was loaded or inserted by Create.
 		/// </summary>
 		private int m_iOldTemplateID ;
 		#endregion
