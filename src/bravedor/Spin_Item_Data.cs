@@ -35,7 +35,7 @@ namespace bravedor
             string cmdText = "SELECT * FROM [Spin_Item] WHERE SpinID=@SpinID";
             SqlConnection myConnection = new SqlConnection(resultInfo);
             // Open() runs outside the try block, so connection errors are thrown to the caller.
-            // The connection is never closed in this method.
+            // The connection is closed in the finally block.
             myConnection.Open();
             try
             {
@@ -52,6 +52,10 @@ namespace bravedor
             {
                 // null means the query failed. An empty table means nothing matched.
                 return null;
+            }
+            finally
+            {
+                myConnection.Close();
             }
         }
         /// <summary>
@@ -79,6 +83,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                myConnection.Close();
+            }
         }
         /// <summary>
         /// 获取商品列表显示指定数据
@@ -103,6 +111,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                myConnection.Close();
             }
         }
         /// <summary>
@@ -130,6 +142,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                myConnection.Close();
+            }
         }
 
         public static DataTable GetListByCount(int iCount)
@@ -154,6 +170,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                myConnection.Close();
             }
         }
         /// <summary>
@@ -180,6 +200,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                myConnection.Close();
             }
         }
     }
