@@ -123,8 +123,8 @@ namespace bravedor
                         m_iCount = Convert.ToInt32(dr["Count"].ToString());
                     if (dr["Valid"].GetType().Name != "DBNull")
                         m_iValid = Convert.ToInt32(dr["Valid"].ToString());
-                // The key is captured only when a row was found. On the insert path it stays 0, so
-                // Update would then target SpinID 0.
+                // The key is captured only when a row was found. Otherwise it stays 0 until Create
+                // sets it.
                 m_iOldSpinID = m_iSpinID;
                     dr.Close();
                     cmd.Dispose();
@@ -169,8 +169,10 @@ namespace bravedor
                 // with a false result.
                 m_iSpinID = Convert.ToInt32(cmd.ExecuteScalar().ToString());
                 cmd.Dispose();
-                // m_iOldSpinID and ExistInDatabase are not updated after the insert, so a later
-                // Save() inserts again.
+                // m_iOldSpinID and ExistInDatabase are updated after the insert, so a later
+                // Save() updates this row.
+                m_iOldSpinID = m_iSpinID;
+                m_bExistInDataBase = true;
                 return true;
             }
             catch (Exception err)
@@ -258,8 +260,8 @@ namespace bravedor
         /// </summary>
         public bool Save()
         {
-            // The choice rests on the flag from the constructor. A new object, or one whose load
-            // failed, inserts.
+            // The choice rests on the flag from the constructor or Create. A new object, or one
+            // whose load failed, inserts.
             if (m_bExistInDataBase)
                 return Update();
             else
