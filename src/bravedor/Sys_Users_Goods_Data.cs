@@ -58,6 +58,10 @@ namespace bravedor
                 // matching rows).
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
 
@@ -87,6 +91,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -148,6 +156,10 @@ namespace bravedor
                 // empty table instead.
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
 
@@ -177,6 +189,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -208,6 +224,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -238,6 +258,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -266,6 +290,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -296,6 +324,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -329,6 +361,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -358,6 +394,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -386,6 +426,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -417,6 +461,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -444,6 +492,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -473,6 +525,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -500,6 +556,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -531,6 +591,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -560,6 +624,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -588,6 +656,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -619,6 +691,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -647,6 +723,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -677,6 +757,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -705,6 +789,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -736,6 +824,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -763,6 +855,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -792,6 +888,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -819,6 +919,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -848,6 +952,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -875,6 +983,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -904,6 +1016,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -935,6 +1051,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -962,6 +1082,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -993,6 +1117,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -1020,6 +1148,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -1049,6 +1181,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -1087,6 +1223,10 @@ namespace bravedor
                 // Returns null on a failed command or fill. A failed Open still throws.
                 return null;
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         /// <summary>
         /// 根据用户ID查询包裹类型不为-1的物品及其商品信息
@@ -1122,6 +1262,10 @@ namespace bravedor
             {
                 // Returns null on a failed command or fill. A failed Open still throws.
                 return null;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
     }
