@@ -600,9 +600,9 @@ namespace bravedor
 			        if (dr["Hole6Level"].GetType().Name != "DBNull") Hole6Level = Convert.ToInt32(dr["Hole6Level"].ToString());
 			        if (dr["Hole6Exp"].GetType().Name != "DBNull") Hole6Exp = Convert.ToInt32(dr["Hole6Exp"].ToString());
 			        if (dr["StrengthenRefineryLevel"].GetType().Name != "DBNull") StrengthenRefineryLevel = Convert.ToInt32(dr["StrengthenRefineryLevel"].ToString());
-			        // This is the key that Update matches in its WHERE clause. Only this
-			        // constructor sets it, so on an object built with the empty constructor it
-			        // stays 0.
+			        // This is the key that Update matches in its WHERE clause. This
+			        // constructor and a successful Create set it; otherwise Update uses the
+			        // current ItemID.
 			        m_iOldItemID = m_iItemID;
 			        dr.Close();
 			        cmd.Dispose();
@@ -681,10 +681,14 @@ namespace bravedor
 		    // Success means exactly one row was inserted.
 		    int iRes = cmd.ExecuteNonQuery();
             cmd.Dispose();
-		    // Create does not set ExistInDatabase or the old key. After a successful Create, Save
-		    // on the same object would call Create again, and Update would still target the key
-		    // held before.
-		    if (iRes == 1) return true; 
+		    // A successful Create sets ExistInDatabase and the old key, so a later Save on the
+		    // same object calls Update on the inserted row.
+		    if (iRes == 1)
+		    {
+		        m_bExistInDataBase = true;
+		        m_iOldItemID = m_iItemID;
+		        return true;
+		    }
             }
 	        catch (Exception ex) 
 	        {
@@ -708,8 +712,8 @@ namespace bravedor
         /// <returns>成功返回 true，失败返回 false</returns>
         public bool Update()
         {
-            // The row is found by the key captured at load (@OldItemID), not by the current
-            // ItemID. ItemID itself is not in the SET list, so changing the ItemID property does
+            // The row is found by the key captured at load or Create (@OldItemID), not by the
+            // current ItemID. ItemID itself is not in the SET list, so changing the ItemID property does
             // not change the stored key.
             string strSQL = "UPDATE Sys_Users_Goods SET UserID=@UserID, BagType=@BagType, TemplateID=@TemplateID, Place=@Place, Count=@Count, IsJudge=@IsJudge, Color=@Color, IsExist=@IsExist, StrengthenLevel=@StrengthenLevel, AttackCompose=@AttackCompose, DefendCompose=@DefendCompose, LuckCompose=@LuckCompose, AgilityCompose=@AgilityCompose, Skin=@Skin, IsBinds=@IsBinds, IsUsed=@IsUsed, BeginDate=@BeginDate, ValidDate=@ValidDate, RemoveDate=@RemoveDate, RemoveType=@RemoveType, Hole1=@Hole1, Hole2=@Hole2, Hole3=@Hole3, Hole4=@Hole4, Hole5=@Hole5, Hole6=@Hole6, StrengthenTimes=@StrengthenTimes, Hole5Level=@Hole5Level, Hole5Exp=@Hole5Exp, Hole6Level=@Hole6Level, Hole6Exp=@Hole6Exp, StrengthenRefineryLevel=@StrengthenRefineryLevel WHERE ItemID = @OldItemID";
             SqlConnection conn = new SqlConnection(ddtankconnect.ConnectDataBase.ConnectionString);
@@ -755,9 +759,9 @@ namespace bravedor
                 cmd.Parameters.Add("@Hole6Level", SqlDbType.Int).Value = m_iHole6Level;
                 cmd.Parameters.Add("@Hole6Exp", SqlDbType.Int).Value = m_iHole6Exp;
                 cmd.Parameters.Add("@StrengthenRefineryLevel", SqlDbType.Int).Value = m_iStrengthenRefineryLevel;
-                // It is 0 unless the object came from the id constructor, so the row matched is
-                // then the one with ItemID 0, if any.
-                cmd.Parameters.Add("@OldItemID", SqlDbType.Int).Value = m_iOldItemID;
+                // An object that was neither loaded nor created here has no captured key, so its
+                // current ItemID is used.
+                cmd.Parameters.Add("@OldItemID", SqlDbType.Int).Value = m_bExistInDataBase ? m_iOldItemID : m_iItemID;
                 // If zero rows match, this returns false and Message is left untouched, so Message
                 // may still hold text from an earlier call.
                 int iRes = cmd.ExecuteNonQuery();
@@ -820,9 +824,8 @@ namespace bravedor
         /// <returns>成功返回 true，失败返回 false</returns>
         public bool Save()
         {
-            // The choice rests only on what the id constructor found. An object made with the
-            // empty constructor always inserts, and ExistInDatabase does not change after a
-            // successful Create.
+            // The choice rests on what the id constructor or Create found. An object made with the
+            // empty constructor inserts until a successful Create sets ExistInDatabase.
             if (m_bExistInDataBase)
             {
                 return Update(); //更新
