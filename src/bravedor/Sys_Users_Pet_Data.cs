@@ -54,6 +54,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -84,6 +85,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -117,6 +119,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -147,6 +150,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -178,6 +182,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -208,6 +213,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -238,6 +244,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -268,6 +275,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -298,6 +306,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -328,6 +337,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -358,6 +368,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -388,6 +399,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -418,6 +430,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -448,6 +461,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -478,6 +492,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -508,6 +523,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -538,6 +554,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -568,6 +585,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -598,6 +616,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -628,6 +647,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -658,6 +678,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -688,6 +709,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -718,6 +740,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -748,6 +771,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -780,6 +804,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -811,6 +836,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -850,6 +876,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -882,6 +909,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -913,6 +941,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 
@@ -944,6 +973,7 @@ namespace bravedor
 			{
 				result = null;
 			}
+			sqlConnection.Close();
 			return result;
 		}
 	}
