@@ -81,8 +81,8 @@ namespace bravedor
 
         /// <summary>
         /// This is the ID the row had when it was loaded, and Update and UpdateQuery look the row
-        /// up by it. Because it is set only in the loading constructor, an object built with the
-        /// default constructor keeps it at 0. Changing ID after a load does not change which row
+        /// up by it. It is set by the loading constructor and by a successful Create; otherwise an
+        /// object built with the default constructor keeps it at 0. Changing ID after a load does not change which row
         /// Update targets.
         /// </summary>
         private int m_iOldID;
@@ -99,9 +99,8 @@ namespace bravedor
         }
 
         /// <summary>
-        /// Only the loading constructor sets this flag to true. Create does not set it, so calling
-        /// Save again on the same object after a successful Create runs Create a second time rather
-        /// than Update.
+        /// The loading constructor and a successful Create set this flag to true, so calling
+        /// Save again on the same object after a successful Create runs Update.
         /// </summary>
         private bool m_bExistInDataBase = false;
         public bool ExistInDatabase
@@ -716,8 +715,10 @@ namespace bravedor
                 cmd.ExecuteScalar();
 
                 cmd.Dispose();
+                m_bExistInDataBase = true;
+                m_iOldID = m_iID;
 				// Returns true whenever the statement ran without an exception. ExistInDatabase
-				// and the old ID are not updated after the insert.
+				// and the old ID are set so that a later Save updates this row.
 				return true;
 			}
 			catch ( Exception e )
@@ -890,7 +891,7 @@ namespace bravedor
         public bool Save()
         {
             // Save decides between Update and Create from how the object was built. A loaded row
-            // is updated by its old ID, and anything else is inserted with the current ID.
+            // or created is updated by its old ID, and anything else is inserted with the current ID.
             if (m_bExistInDataBase)
                 return Update();
             else
@@ -948,7 +949,7 @@ namespace bravedor
             {
                 // Unlike Update(), this statement also sets [ID] from the current ID. The WHERE
                 // clause uses the loaded old ID, so running it can renumber the row. For an object
-                // that was never loaded, the WHERE clause compares against '0'.
+                // that was never loaded or created, the WHERE clause compares against '0'.
                 return
                 "UPDATE [Sys_Users_Pet] SET [ID] = " + "'" + ID + "'"
                 + ", [TemplateID] = " +"'" + TemplateID + "'"
