@@ -141,7 +141,7 @@ namespace bravedor
                                     case "txt": for (int i = 0; i < t.Length; i++) { if (s.Substring(3) == t[i].Name) item.Control.Text = t[i].GetValue(info, null).ToString(); } break;
                                     case "cmb": for (int i = 0; i < t.Length; i++) { if (s.Substring(3) == t[i].Name) item.Control.Text = t[i].GetValue(info, null).ToString(); } break;
                                     case "cke": for (int i = 0; i < t.Length; i++) { if (s.Substring(3) == t[i].Name) (item.Control as CheckEdit).Checked = (bool)t[i].GetValue(info, null); } break;
-                                    case "lue": for (int i = 0; i < t.Length; i++) { if (s.Substring(3) == t[i].Name) (item.Control as LookUpEdit).EditValue = (Boolean)t[i].GetValue(info, null); } break;
+                                    case "lue": for (int i = 0; i < t.Length; i++) { if (s.Substring(3) == t[i].Name) (item.Control as LookUpEdit).EditValue = t[i].GetValue(info, null); } break;
                                     case "dte":
                                         {
                                             for (int i = 0; i < t.Length; i++)
