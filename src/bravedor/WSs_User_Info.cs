@@ -85,7 +85,7 @@ namespace bravedor
 		private void LoadInfo()
 		{
 			m_info = new WSs_User_Info_Info(m_iID);
-			if(m_info.ExistInDatabase==false)
+			if(m_info.ExistInDatabase==true)
 			{				this.UserName.Text = m_info.UserName ;
 				this.UserName.Enabled = false;
 				this.Password.Text = m_info.Password ;
@@ -95,7 +95,7 @@ namespace bravedor
 				this.Coins.Text = m_info.Coins.ToString() ;
 				this.VIP.Text = m_info.VIP.ToString() ;
 				this.ExpVIP.Text = m_info.ExpVIP.ToString() ;
-				this.IP.Text = m_info.IP.ToString() ;
+				this.IP.Text = m_info.IP ;
 				this.ResertLv.Text = m_info.ResertLv.ToString() ;
 
 			}
