@@ -94,7 +94,7 @@ namespace bravedor
             set { m_ResertLv = value; }
         }
 
-        public bool ExistInDatabase { get; internal set; }
+        public bool ExistInDatabase { get { return m_bExistInDataBase; } internal set { m_bExistInDataBase = value; } }
 
         private bool m_bExistInDataBase = false;
 
