@@ -39,6 +39,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                cnn.Close();
+            }
         }
          static public DataTable GetListByUserName(string strUserName)
         {
@@ -62,6 +66,10 @@ namespace bravedor
             catch (System.Exception e)
             {
                 return null;
+            }
+            finally
+            {
+                cnn.Close();
             }
         }
          static public DataTable GetListByPassword(string strPassword)
@@ -87,6 +95,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                cnn.Close();
+            }
         }
          static public DataTable GetListByUserId(int iUserId)
         {
@@ -110,6 +122,10 @@ namespace bravedor
             catch (System.Exception e)
             {
                 return null;
+            }
+            finally
+            {
+                cnn.Close();
             }
         }
          static public DataTable GetListByEmail(string strEmail)
@@ -135,6 +151,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                cnn.Close();
+            }
         }
          static public DataTable GetListByPhone(int iPhone)
         {
@@ -158,6 +178,10 @@ namespace bravedor
             catch (System.Exception e)
             {
                 return null;
+            }
+            finally
+            {
+                cnn.Close();
             }
         }
          static public DataTable GetListByCash(int iCash)
@@ -183,6 +207,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                cnn.Close();
+            }
         }
          static public DataTable GetListBySpinTime(int iSpinTime)
         {
@@ -207,6 +235,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                cnn.Close();
+            }
         }
          static public DataTable GetListByCurrentSpin(int iCurrentSpin)
         {
@@ -230,6 +262,10 @@ namespace bravedor
             catch (System.Exception e)
             {
                 return null;
+            }
+            finally
+            {
+                cnn.Close();
             }
         }
 
