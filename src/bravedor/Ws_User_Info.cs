@@ -229,6 +229,8 @@ string strSQL = "INSERT INTO [Ws_user] ([UserName],[Password],[UserId],[Email],[
 			  myCommand.Parameters.Add("@SpinTime", SqlDbType.Int).Value = m_iSpinTime;
 			  myCommand.Parameters.Add("@CurrentSpin", SqlDbType.Int).Value = m_iCurrentSpin;
 			  m_iid = Convert.ToInt32(myCommand.ExecuteScalar().ToString());
+			  m_bExistInDataBase = true;
+			  m_strOldUserName = m_strUserName;
               myCommand.Dispose();
               return true;
           }
@@ -279,7 +281,10 @@ string strSQL = "UPDATE [Ws_user] SET [UserName] = @UserName, [Password] = @Pass
 			  int affected = myCommand.ExecuteNonQuery();
               myCommand.Dispose();
               if (affected == 1)
+              {
                   _Flag = true;
+                  m_strOldUserName = m_strUserName;
+              }
           }
           catch (Exception err)
           {
