@@ -30,6 +30,7 @@ namespace bravedor
                 return dt;
             }
             catch { return null; }
+            finally { connect.Close(); }
         }
     }
 }
