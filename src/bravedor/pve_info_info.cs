@@ -16,14 +16,14 @@ namespace bravedor
         //定义类属性
         private string m_strMessage;
         /// <summary>
-        /// Set only by the ID constructor when a row is found; Save relies on it to choose between
+        /// Set by the ID constructor when a row is found and by Create; Save relies on it to choose between
         /// Update and Create.
         /// </summary>
         private bool m_bExistInDataBase = false;
         /// <summary>
         /// The ID as it was when the row was loaded. Update matches on this value, so assigning a
         /// new ID and saving renames the row instead of inserting a second one. It stays 0 on
-        /// objects that were not loaded.
+        /// objects that were neither loaded nor created.
         /// </summary>
         private Int32 m_iOldID;
 
@@ -358,6 +358,8 @@ namespace bravedor
 				// means only that no exception was thrown.
 				SqlCmd.ExecuteScalar();
 				SqlCmd.Dispose();
+				m_bExistInDataBase = true;
+				m_iOldID = m_iID;
 				return true;
 			}
 			catch (System.Exception exp)
@@ -499,7 +501,10 @@ namespace bravedor
 				// Zero rows, or more than one, falls through to the false at the end of the
 				// method.
 				if (iResult == 1)
+				{
+					m_iOldID = m_iID;
 					return true;
+				}
 			}
 			catch (System.Exception exp)
 			{
@@ -558,9 +563,8 @@ namespace bravedor
 		/// 2.不存在添加操作，成功返回true，失败返回false</returns>
 		public bool Save()
 		{
-			// The choice depends only on the state captured when the object was loaded. A row
-			// inserted by Create does not switch the object to Update on a second Save, so calling
-			// Save again tries another insert.
+			// The choice depends on whether the row was loaded or inserted by Create, so calling
+			// Save again after an insert updates that row.
 			if(m_bExistInDataBase)
 				return Update();
 			else
