@@ -31,6 +31,7 @@ namespace bravedor
                     return dt;
                 }
                 catch { return null; }
+                finally { connect.Close(); }
             }
         public static DataTable GetListByPrice(int iPrice)
         {
@@ -50,6 +51,7 @@ namespace bravedor
                 return dt;
             }
             catch { return null; }
+            finally { connect.Close(); }
         }
         public static DataTable GetListByCategoryID(int iCategoryID)
         {
@@ -69,6 +71,7 @@ namespace bravedor
                 return dt;
             }
             catch { return null; }
+            finally { connect.Close(); }
         }
         public static DataTable GetListBynotice(String strnotice)
         {
@@ -88,6 +91,7 @@ namespace bravedor
                 return dt;
             }
             catch { return null; }
+            finally { connect.Close(); }
         }
         public static DataTable GetListByIssell(int iIssell)
         {
@@ -107,6 +111,7 @@ namespace bravedor
                 return dt;
             }
             catch { return null; }
+            finally { connect.Close(); }
         }
         public static DataTable GetListByStrengThenlevel(int iStrengThenlevel)
         {
@@ -126,6 +131,7 @@ namespace bravedor
                 return dt;
             }
             catch { return null; }
+            finally { connect.Close(); }
         }
     }
 }
