@@ -65,7 +65,8 @@ namespace bravedor
 
         public qua_nap_info(int _id)
         {
-
+            m_iid = _id;
+            m_bExistInDataBase = true;
         }
         public bool Create()
         {
