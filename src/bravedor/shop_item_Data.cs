@@ -34,7 +34,7 @@ namespace bravedor
             string cmdText = "SELECT * FROM [WSs_Shop] WHERE TemplateID=@id";
             SqlConnection myConnection = new SqlConnection(resultInfo);
             // Open() runs before the try block, so a connection failure is thrown to the caller
-            // and does not come back as null. The connection is never closed here.
+            // and does not come back as null. The connection is closed once the query ends.
             myConnection.Open();
             try
             {
@@ -52,6 +52,10 @@ namespace bravedor
                 // Any failure after the connection opens gives null, while a query that matches
                 // nothing gives an empty table. Callers need to check for both.
                 return null;
+            }
+            finally
+            {
+                myConnection.Close();
             }
         }
         /// <summary>
@@ -79,6 +83,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                myConnection.Close();
+            }
         }
         /// <summary>
         /// 获取商品列表显示指定数据
@@ -103,6 +111,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                myConnection.Close();
             }
         }
         /// <summary>
@@ -133,6 +145,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                myConnection.Close();
+            }
         }
         /// <summary>
         /// 获取商品列表显示指定数据
@@ -160,6 +176,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                myConnection.Close();
+            }
         }
         /// <summary>
         /// 获取商品列表显示指定数据
@@ -184,6 +204,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                myConnection.Close();
             }
         }
      }
