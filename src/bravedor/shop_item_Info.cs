@@ -128,10 +128,11 @@ namespace bravedor
                     m_bExistInDataBase = true;
                     dr.Read();
                     // A NULL column leaves its field at 0 instead of throwing. Only the column
-                    // values are copied into the fields here; TemplateID is never read and stays
-                    // 0.
+                    // values are copied into the fields here.
                     if (dr["Id"].GetType().Name != "DBNull")
                         m_iid = Convert.ToInt32(dr["Id"].ToString());
+                    if (dr["TemplateID"].GetType().Name != "DBNull")
+                        m_TemplateID = Convert.ToInt32(dr["TemplateID"].ToString());
                     if (dr["Money"].GetType().Name != "DBNull")
                         m_Money = Convert.ToInt32(dr["Money"].ToString());
                     if (dr["CategoryID"].GetType().Name != "DBNull")
