@@ -99,9 +99,17 @@ namespace bravedor
             }
             System.Net.WebClient wc = new System.Net.WebClient();
             // The image is downloaded synchronously on the UI thread during Load, so the form does
-            // not show until the download returns or throws.
-            pictureBox1.Image = Utils.ToImage(wc.DownloadData(
-            FenviLixUtils.ConvertImages(m_info_IMG.CategoryID, m_info_IMG.Pic, m_info_IMG.NeedSex.ToString(), m_info_IMG.TemplateID)));
+            // not show until the download returns or fails.
+            try
+            {
+                pictureBox1.Image = Utils.ToImage(wc.DownloadData(
+                FenviLixUtils.ConvertImages(m_info_IMG.CategoryID, m_info_IMG.Pic, m_info_IMG.NeedSex.ToString(), m_info_IMG.TemplateID)));
+            }
+            catch (Exception)
+            {
+                // The icon is optional; the form still opens without it.
+                pictureBox1.Image = null;
+            }
             // Binds the record's fields into the layout group's editors.
             Utils.LoadInfo<Sys_Users_Goods_Info>(layoutControlGroup1, m_info);
         }
