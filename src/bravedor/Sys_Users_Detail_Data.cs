@@ -69,6 +69,10 @@ namespace bravedor
                 // here. Its detail is dropped and only null reaches the caller.
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         /// <summary>
         /// Whole-value equality on UserName, not a partial match; use GetListByContens for that.
@@ -101,6 +105,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         /// <summary>
         /// Compares the argument with the Password column exactly as stored. It matches only when
@@ -128,6 +136,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         /// <summary>
         /// Whole-value equality on NickName, with the same collation, trailing-space and null rules
@@ -153,6 +165,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         /// <summary>
@@ -183,6 +199,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         /// <summary>
         /// A bool is sent as bit, true as 1 and false as 0. Rows whose IsConsortia is NULL match
@@ -210,6 +230,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         /// <summary>
         /// Equality on ConsortiaID returns every row sharing that id, so one call can list several
@@ -235,6 +259,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         /// <summary>
@@ -262,6 +290,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         public static DataTable GetListByWin(int iWin)
         {
@@ -283,6 +315,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         public static DataTable GetListByTotal(int iTotal)
@@ -306,6 +342,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         public static DataTable GetListByEscape(int iEscape)
         {
@@ -328,6 +368,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         public static DataTable GetListByGP(int iGP)
         {
@@ -349,6 +393,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         /// <summary>
@@ -376,6 +424,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         public static DataTable GetListByGold(int iGold)
         {
@@ -398,6 +450,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         public static DataTable GetListByMoney(int iMoney)
         {
@@ -419,6 +475,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         /// <summary>
@@ -446,6 +506,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         /// <summary>
         /// Matches only when the argument equals the entire stored Colors string.
@@ -471,6 +535,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         public static DataTable GetListByHide(int iHide)
         {
@@ -493,6 +561,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         public static DataTable GetListByGrade(int iGrade)
         {
@@ -514,6 +586,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         /// <summary>
@@ -540,6 +616,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         public static DataTable GetListByIsFirst(int iIsFirst)
         {
@@ -562,6 +642,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         public static DataTable GetListByRepute(int iRepute)
         {
@@ -583,6 +667,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         /// <summary>
@@ -610,6 +698,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         /// <summary>
         /// Same exact-instant rule as GetListByDate.
@@ -634,6 +726,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         /// <summary>
@@ -660,6 +756,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         public static DataTable GetListByActiveIP(string strActiveIP)
         {
@@ -681,6 +781,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         /// <summary>
@@ -707,6 +811,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         /// <summary>
         /// Matches only when the argument equals the entire stored Skin string.
@@ -732,6 +840,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         public static DataTable GetListByOffer(int iOffer)
         {
@@ -753,6 +865,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         /// <summary>
@@ -779,6 +895,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         public static DataTable GetListByReputeOffer(int iReputeOffer)
         {
@@ -800,6 +920,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         /// <summary>
@@ -826,6 +950,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         /// <summary>
         /// Same exact-instant rule as GetListByDate.
@@ -851,6 +979,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         public static DataTable GetListByLoginCount(int iLoginCount)
         {
@@ -872,6 +1004,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         public static DataTable GetListByOnlineTime(int iOnlineTime)
@@ -895,6 +1031,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         public static DataTable GetListByAntiAddiction(int iAntiAddiction)
         {
@@ -916,6 +1056,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         /// <summary>
@@ -942,6 +1086,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         public static DataTable GetListByRichesOffer(int iRichesOffer)
         {
@@ -963,6 +1111,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         public static DataTable GetListByRichesRob(int iRichesRob)
@@ -986,6 +1138,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         public static DataTable GetListByLastDayGP(int iLastDayGP)
         {
@@ -1007,6 +1163,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         public static DataTable GetListByAddDayGP(int iAddDayGP)
@@ -1030,6 +1190,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         public static DataTable GetListByLastWeekGP(int iLastWeekGP)
         {
@@ -1051,6 +1215,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         public static DataTable GetListByAddWeekGP(int iAddWeekGP)
@@ -1074,6 +1242,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         public static DataTable GetListByLastDayOffer(int iLastDayOffer)
         {
@@ -1095,6 +1267,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         public static DataTable GetListByAddDayOffer(int iAddDayOffer)
@@ -1118,6 +1294,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         public static DataTable GetListByLastWeekOffer(int iLastWeekOffer)
         {
@@ -1139,6 +1319,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         public static DataTable GetListByAddWeekOffer(int iAddWeekOffer)
@@ -1162,6 +1346,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         public static DataTable GetListByCheckCount(int iCheckCount)
         {
@@ -1183,6 +1371,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         /// <summary>
@@ -1210,6 +1402,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         /// <summary>
         /// Bit filter. Rows with NULL in IsMarried match neither value.
@@ -1234,6 +1430,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         /// <summary>
@@ -1261,6 +1461,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         /// <summary>
         /// Whole-value equality on SpouseName, with the null and trailing-space rules of
@@ -1287,6 +1491,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         /// <summary>
         /// Returns every row carrying that MarryInfoID.
@@ -1312,6 +1520,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         public static DataTable GetListByDayLoginCount(int iDayLoginCount)
         {
@@ -1333,6 +1545,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         /// <summary>
@@ -1360,6 +1576,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         /// <summary>
         /// Bit filter. Rows with NULL in IsCreatedMarryRoom match neither value.
@@ -1384,6 +1604,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         /// <summary>
@@ -1411,6 +1635,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         /// <summary>
         /// Returns every row carrying that SelfMarryRoomID.
@@ -1435,6 +1663,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         /// <summary>
@@ -1461,6 +1693,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         /// <summary>
         /// Whole-value equality on ServerName.
@@ -1485,6 +1721,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         /// <summary>
@@ -1511,6 +1751,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         public static DataTable GetListByNimbus(int iNimbus)
         {
@@ -1532,6 +1776,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         /// <summary>
@@ -1558,6 +1806,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                sqlcon.Close();
+            }
         }
         public static DataTable GetListByGiftToken(int iGiftToken)
         {
@@ -1579,6 +1831,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         /// <summary>
@@ -1604,6 +1860,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
         /// <summary>
@@ -1659,6 +1919,10 @@ namespace bravedor
                 // Returns null on a failed query, as in the single-field lookups; a search that
                 // finds no one returns an empty table instead.
                 return null;
+            }
+            finally
+            {
+                sqlcon.Close();
             }
         }
     }
