@@ -712,6 +712,10 @@ namespace bravedor
             {
                 return 1;
             }
+            finally
+            {
+                con.Close();
+            }
 
         }
         public DataTable SelectID(string sqlconnect, string value, bool chinhxac)
@@ -740,6 +744,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                con.Close();
+            }
 
         }
 
@@ -767,6 +775,10 @@ namespace bravedor
             catch
             {
                 return null;
+            }
+            finally
+            {
+                con.Close();
             }
 
         }
@@ -801,6 +813,10 @@ namespace bravedor
             {
                 return null;
             }
+            finally
+            {
+                con.Close();
+            }
 
         }
         public string SelectEmail(int UserID)
@@ -822,6 +838,10 @@ namespace bravedor
             catch
             {
                 return "";
+            }
+            finally
+            {
+                con.Close();
             }
 
         }
@@ -848,6 +868,10 @@ namespace bravedor
             {
                 return 0;
             }
+            finally
+            {
+                con.Close();
+            }
 
         }
         public int GetUserID(string UserName)//Nó tự lấy Connect từ DateBase
@@ -873,6 +897,10 @@ namespace bravedor
             catch
             {
                 return 0;
+            }
+            finally
+            {
+                con.Close();
             }
 
         }
