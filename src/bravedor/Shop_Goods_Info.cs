@@ -18,8 +18,9 @@ namespace bravedor
 		/// </summary>
 		private string m_strMessage;
 		/// <summary>
-		/// Only the loading constructor sets this. Save relies on it to choose between UPDATE and
-		/// INSERT, so an object built with the empty constructor always inserts.
+		/// The loading constructor and a successful Create set this. Save relies on it to choose
+		/// between UPDATE and INSERT, so an object built with the empty constructor inserts until
+		/// Create succeeds.
 		/// </summary>
 		private bool m_bExistInDataBase = false;
 		private int m_iTemplateID;
@@ -69,9 +70,9 @@ namespace bravedor
 		private string m_strDescription;
 		private DateTime m_dteAddTime;
 		/// <summary>
-		/// The TemplateID the row had when it was loaded. Update, UpdateIsUes and UpdateQuery match
-		/// on this value, so TemplateID itself can be changed and written back. It stays 0 unless
-		/// the loading constructor found a row.
+		/// The TemplateID the row had when it was loaded or last saved. Update, UpdateIsUes and
+		/// UpdateQuery match on this value, so TemplateID itself can be changed and written back. It
+		/// stays 0 unless the loading constructor found a row or Create succeeded.
 		/// </summary>
 		private int m_iOldTemplateID;
 		private int m_iCanTransfer;
@@ -630,6 +631,8 @@ namespace bravedor
 				// ExecuteScalar is used here only to run the INSERT; its result is ignored.
 				myCommand.ExecuteScalar();
 				myCommand.Dispose();
+				m_bExistInDataBase = true;
+				m_iOldTemplateID = m_iTemplateID;
 
 				return true;
 			} catch (Exception ex) {
@@ -736,13 +739,14 @@ namespace bravedor
 					myCommand.Parameters.Add("@AddTime", SqlDbType.DateTime).Value = m_dteAddTime;
 				else
 					myCommand.Parameters.Add("@AddTime", SqlDbType.DateTime).Value = System.DBNull.Value;
-				// For an object that was never loaded this is 0, so the update matches only a row
-				// whose TemplateID is 0.
+				// For an object that was never loaded or created this is 0, so the update matches
+				// only a row whose TemplateID is 0.
 				myCommand.Parameters.Add("@OldTemplateID", SqlDbType.Int).Value = m_iOldTemplateID;
 				int rowAffected = myCommand.ExecuteNonQuery();
 				myCommand.Dispose();
 		
 				if (rowAffected == 1) {
+					m_iOldTemplateID = m_iTemplateID;
 					return true;
 				}
 			} catch (Exception ex) {
@@ -814,8 +818,8 @@ namespace bravedor
 		}
 	
 		/// <summary>
-		/// The choice depends only on the flag set at load time. It does not re-check the database,
-		/// so a row deleted or added since loading is not noticed.
+		/// The choice depends only on the flag set at load time or by Create. It does not re-check
+		/// the database, so a row deleted or added since then is not noticed.
 		/// </summary>
 		public bool Save() {
 			if (m_bExistInDataBase)
@@ -834,10 +838,9 @@ namespace bravedor
 			get {
 				// Numbers go in as quoted text, such as '42', and SQL Server converts them to the
 				// column type. Booleans become N'1' or N'0'. AddTime is formatted yyyy-MM-dd
-				// HH:mm:ss with a 24-hour clock, and DateTime.MinValue is written out as a real
-				// value rather than NULL. The final value for CanTransfer is the literal 1,
-				// whatever the property holds.
-				return "INSERT INTO [Shop_Goods] ([TemplateID],[Name],[Remark],[CategoryID],[Attack],[Defence],[Agility],[Luck],[Level],[Quality],[Pic],[MaxCount],[NeedSex],[NeedLevel],[CanStrengthen],[CanCompose],[CanDrop],[CanEquip],[CanUse],[CanDelete],[Script],[Data],[Colors],[Property1],[Property2],[Property3],[Property4],[Property5],[Property6],[Property7],[Property8],[Valid],[Count],[BindType],[FusionType],[FusionRate],[FusionNeedRate],[Hole],[RefineryLevel],[ReclaimValue],[ReclaimType],[CanRecycle],[FloorPrice],[SuitId],[Description],[AddTime],[CanTransfer])  VALUES (" + "'" + TemplateID + "'" + ", " + (Name == null ? "NULL" : "N'" + Name.Replace("'", "''") + "'" ) + ", " + (Remark == null ? "NULL" : "N'" + Remark.Replace("'", "''") + "'" ) + ", " + "'" + CategoryID + "'" + ", " + "'" + Attack + "'" + ", " + "'" + Defence + "'" + ", " + "'" + Agility + "'" + ", " + "'" + Luck + "'" + ", " + "'" + Level + "'" + ", " + "'" + Quality + "'" + ", " + (Pic == null ? "NULL" : "N'" + Pic.Replace("'", "''") + "'" ) + ", " + "'" + MaxCount + "'" + ", " + "'" + NeedSex + "'" + ", " + "'" + NeedLevel + "'" + ", " + "N'" + (CanStrengthen == true ? 1 : 0) + "'" + ", " + "N'" + (CanCompose == true ? 1 : 0) + "'" + ", " + "N'" + (CanDrop == true ? 1 : 0) + "'" + ", " + "N'" + (CanEquip == true ? 1 : 0) + "'" + ", " + "N'" + (CanUse == true ? 1 : 0) + "'" + ", " + "N'" + (CanDelete == true ? 1 : 0) + "'" + ", " + (Script == null ? "NULL" : "N'" + Script.Replace("'", "''") + "'" ) + ", " + (Data == null ? "NULL" : "N'" + Data.Replace("'", "''") + "'" ) + ", " + (Colors == null ? "NULL" : "N'" + Colors.Replace("'", "''") + "'" ) + ", " + "'" + Property1 + "'" + ", " + "'" + Property2 + "'" + ", " + "'" + Property3 + "'" + ", " + "'" + Property4 + "'" + ", " + "'" + Property5 + "'" + ", " + "'" + Property6 + "'" + ", " + "'" + Property7 + "'" + ", " + "'" + Property8 + "'" + ", " + "'" + Valid + "'" + ", " + "'" + Count + "'" + ", " + "'" + BindType + "'" + ", " + "'" + FusionType + "'" + ", " + "'" + FusionRate + "'" + ", " + "'" + FusionNeedRate + "'" + ", " + (Hole == null ? "NULL" : "N'" + Hole.Replace("'", "''") + "'" ) + ", " + "'" + RefineryLevel + "'" + ", " + "'" + ReclaimValue + "'" + ", " + "'" + ReclaimType + "'" + ", " + "'" + CanRecycle + "'" + ", " + "'" + FloorPrice + "'" + ", " + "'" + SuitId + "'" + ", " + (Description == null ? "NULL" : "N'" + Description.Replace("'", "''") + "'" ) + ", " + "'" + AddTime.ToString("yyyy-MM-dd HH:mm:ss") + "'" + ",1);";
+				// HH:mm:ss with a 24-hour clock, and DateTime.MinValue is written as NULL. The final
+				// value for CanTransfer is the literal 1, whatever the property holds.
+				return "INSERT INTO [Shop_Goods] ([TemplateID],[Name],[Remark],[CategoryID],[Attack],[Defence],[Agility],[Luck],[Level],[Quality],[Pic],[MaxCount],[NeedSex],[NeedLevel],[CanStrengthen],[CanCompose],[CanDrop],[CanEquip],[CanUse],[CanDelete],[Script],[Data],[Colors],[Property1],[Property2],[Property3],[Property4],[Property5],[Property6],[Property7],[Property8],[Valid],[Count],[BindType],[FusionType],[FusionRate],[FusionNeedRate],[Hole],[RefineryLevel],[ReclaimValue],[ReclaimType],[CanRecycle],[FloorPrice],[SuitId],[Description],[AddTime],[CanTransfer])  VALUES (" + "'" + TemplateID + "'" + ", " + (Name == null ? "NULL" : "N'" + Name.Replace("'", "''") + "'" ) + ", " + (Remark == null ? "NULL" : "N'" + Remark.Replace("'", "''") + "'" ) + ", " + "'" + CategoryID + "'" + ", " + "'" + Attack + "'" + ", " + "'" + Defence + "'" + ", " + "'" + Agility + "'" + ", " + "'" + Luck + "'" + ", " + "'" + Level + "'" + ", " + "'" + Quality + "'" + ", " + (Pic == null ? "NULL" : "N'" + Pic.Replace("'", "''") + "'" ) + ", " + "'" + MaxCount + "'" + ", " + "'" + NeedSex + "'" + ", " + "'" + NeedLevel + "'" + ", " + "N'" + (CanStrengthen == true ? 1 : 0) + "'" + ", " + "N'" + (CanCompose == true ? 1 : 0) + "'" + ", " + "N'" + (CanDrop == true ? 1 : 0) + "'" + ", " + "N'" + (CanEquip == true ? 1 : 0) + "'" + ", " + "N'" + (CanUse == true ? 1 : 0) + "'" + ", " + "N'" + (CanDelete == true ? 1 : 0) + "'" + ", " + (Script == null ? "NULL" : "N'" + Script.Replace("'", "''") + "'" ) + ", " + (Data == null ? "NULL" : "N'" + Data.Replace("'", "''") + "'" ) + ", " + (Colors == null ? "NULL" : "N'" + Colors.Replace("'", "''") + "'" ) + ", " + "'" + Property1 + "'" + ", " + "'" + Property2 + "'" + ", " + "'" + Property3 + "'" + ", " + "'" + Property4 + "'" + ", " + "'" + Property5 + "'" + ", " + "'" + Property6 + "'" + ", " + "'" + Property7 + "'" + ", " + "'" + Property8 + "'" + ", " + "'" + Valid + "'" + ", " + "'" + Count + "'" + ", " + "'" + BindType + "'" + ", " + "'" + FusionType + "'" + ", " + "'" + FusionRate + "'" + ", " + "'" + FusionNeedRate + "'" + ", " + (Hole == null ? "NULL" : "N'" + Hole.Replace("'", "''") + "'" ) + ", " + "'" + RefineryLevel + "'" + ", " + "'" + ReclaimValue + "'" + ", " + "'" + ReclaimType + "'" + ", " + "'" + CanRecycle + "'" + ", " + "'" + FloorPrice + "'" + ", " + "'" + SuitId + "'" + ", " + (Description == null ? "NULL" : "N'" + Description.Replace("'", "''") + "'" ) + ", " + ((AddTime==DateTime.MinValue)?"NULL":"'"+AddTime.ToString("yyyy-MM-dd HH:mm:ss")+"'") + ",1);";
 			}
 		}
 
@@ -848,7 +851,7 @@ namespace bravedor
 		/// </summary>
 		public string InsertQuery2 {
 			get {
-				return "INSERT INTO [Shop_Goods] ([TemplateID],[Name],[Remark],[CategoryID],[Description],[Attack],[Defence],[Agility],[Luck],[Level],[Quality],[Pic],[MaxCount],[NeedSex],[NeedLevel],[CanStrengthen],[CanCompose],[CanDrop],[CanEquip],[CanUse],[CanDelete],[Script],[Data],[Colors],[Property1],[Property2],[Property3],[Property4],[Property5],[Property6],[Property7],[Property8],[Valid],[Count],[AddTime],[BindType],[FusionType],[FusionRate],[FusionNeedRate],[Hole],[RefineryLevel])  VALUES (" + "'" + TemplateID + "'" + ", " + (Name == null ? "NULL" : "N'" + Name.Replace("'", "''") + "'" ) + ", " + (Remark == null ? "NULL" : "N'" + Remark.Replace("'", "''") + "'" ) + ", " + "'" + CategoryID + "'" + ", " + (Description == null ? "NULL" : "N'" + Description.Replace("'", "''") + "'" ) + ", " + "'" + Attack + "'" + ", " + "'" + Defence + "'" + ", " + "'" + Agility + "'" + ", " + "'" + Luck + "'" + ", " + "'" + Level + "'" + ", " + "'" + Quality + "'" + ", " + (Pic == null ? "NULL" : "N'" + Pic.Replace("'", "''") + "'" ) + ", " + "'" + MaxCount + "'" + ", " + "'" + NeedSex + "'" + ", " + "'" + NeedLevel + "'" + ", " + "N'" + (CanStrengthen == true ? 1 : 0) + "'" + ", " + "N'" + (CanCompose == true ? 1 : 0) + "'" + ", " + "N'" + (CanDrop == true ? 1 : 0) + "'" + ", " + "N'" + (CanEquip == true ? 1 : 0) + "'" + ", " + "N'" + (CanUse == true ? 1 : 0) + "'" + ", " + "N'" + (CanDelete == true ? 1 : 0) + "'" + ", " + (Script == null ? "NULL" : "N'" + Script.Replace("'", "''") + "'" ) + ", " + (Data == null ? "NULL" : "N'" + Data.Replace("'", "''") + "'" ) + ", " + (Colors == null ? "NULL" : "N'" + Colors.Replace("'", "''") + "'" ) + ", " + "'" + Property1 + "'" + ", " + "'" + Property2 + "'" + ", " + "'" + Property3 + "'" + ", " + "'" + Property4 + "'" + ", " + "'" + Property5 + "'" + ", " + "'" + Property6 + "'" + ", " + "'" + Property7 + "'" + ", " + "'" + Property8 + "'" + ", " + "'" + Valid + "'" + ", " + "'" + Count + "'" + ", " + "'" + AddTime.ToString("yyyy-MM-dd HH:mm:ss") + "'" + ", " + "'" + BindType + "'" + ", " + "'" + FusionType + "'" + ", " + "'" + FusionRate + "'" + ", " + "'" + FusionNeedRate + "'" + ", " + (Hole == null ? "NULL" : "N'" + Hole.Replace("'", "''") + "'" ) + ", " + "'" + RefineryLevel + "'" + ");";
+				return "INSERT INTO [Shop_Goods] ([TemplateID],[Name],[Remark],[CategoryID],[Description],[Attack],[Defence],[Agility],[Luck],[Level],[Quality],[Pic],[MaxCount],[NeedSex],[NeedLevel],[CanStrengthen],[CanCompose],[CanDrop],[CanEquip],[CanUse],[CanDelete],[Script],[Data],[Colors],[Property1],[Property2],[Property3],[Property4],[Property5],[Property6],[Property7],[Property8],[Valid],[Count],[AddTime],[BindType],[FusionType],[FusionRate],[FusionNeedRate],[Hole],[RefineryLevel])  VALUES (" + "'" + TemplateID + "'" + ", " + (Name == null ? "NULL" : "N'" + Name.Replace("'", "''") + "'" ) + ", " + (Remark == null ? "NULL" : "N'" + Remark.Replace("'", "''") + "'" ) + ", " + "'" + CategoryID + "'" + ", " + (Description == null ? "NULL" : "N'" + Description.Replace("'", "''") + "'" ) + ", " + "'" + Attack + "'" + ", " + "'" + Defence + "'" + ", " + "'" + Agility + "'" + ", " + "'" + Luck + "'" + ", " + "'" + Level + "'" + ", " + "'" + Quality + "'" + ", " + (Pic == null ? "NULL" : "N'" + Pic.Replace("'", "''") + "'" ) + ", " + "'" + MaxCount + "'" + ", " + "'" + NeedSex + "'" + ", " + "'" + NeedLevel + "'" + ", " + "N'" + (CanStrengthen == true ? 1 : 0) + "'" + ", " + "N'" + (CanCompose == true ? 1 : 0) + "'" + ", " + "N'" + (CanDrop == true ? 1 : 0) + "'" + ", " + "N'" + (CanEquip == true ? 1 : 0) + "'" + ", " + "N'" + (CanUse == true ? 1 : 0) + "'" + ", " + "N'" + (CanDelete == true ? 1 : 0) + "'" + ", " + (Script == null ? "NULL" : "N'" + Script.Replace("'", "''") + "'" ) + ", " + (Data == null ? "NULL" : "N'" + Data.Replace("'", "''") + "'" ) + ", " + (Colors == null ? "NULL" : "N'" + Colors.Replace("'", "''") + "'" ) + ", " + "'" + Property1 + "'" + ", " + "'" + Property2 + "'" + ", " + "'" + Property3 + "'" + ", " + "'" + Property4 + "'" + ", " + "'" + Property5 + "'" + ", " + "'" + Property6 + "'" + ", " + "'" + Property7 + "'" + ", " + "'" + Property8 + "'" + ", " + "'" + Valid + "'" + ", " + "'" + Count + "'" + ", " + ((AddTime==DateTime.MinValue)?"NULL":"'"+AddTime.ToString("yyyy-MM-dd HH:mm:ss")+"'") + ", " + "'" + BindType + "'" + ", " + "'" + FusionType + "'" + ", " + "'" + FusionRate + "'" + ", " + "'" + FusionNeedRate + "'" + ", " + (Hole == null ? "NULL" : "N'" + Hole.Replace("'", "''") + "'" ) + ", " + "'" + RefineryLevel + "'" + ");";
 			}
 		}
 
@@ -858,7 +861,7 @@ namespace bravedor
 		/// </summary>
 		public string UpdateQuery {
 			get {
-				return "UPDATE [Shop_Goods] SET [TemplateID] = " + "'" + TemplateID + "'" + ", [Name] = " + (Name == null ? "NULL" : "N'" + Name.Replace("'", "''") + "'" ) + ", [Remark] = " + (Remark == null ? "NULL" : "N'" + Remark.Replace("'", "''") + "'" ) + ", [CategoryID] = " + "'" + CategoryID + "'" + ", [Attack] = " + "'" + Attack + "'" + ", [Defence] = " + "'" + Defence + "'" + ", [Agility] = " + "'" + Agility + "'" + ", [Luck] = " + "'" + Luck + "'" + ", [Level] = " + "'" + Level + "'" + ", [Quality] = " + "'" + Quality + "'" + ", [Pic] = " + (Pic == null ? "NULL" : "N'" + Pic.Replace("'", "''") + "'" ) + ", [MaxCount] = " + "'" + MaxCount + "'" + ", [NeedSex] = " + "'" + NeedSex + "'" + ", [NeedLevel] = " + "'" + NeedLevel + "'" + ", [CanStrengthen] = " + "N'" + (CanStrengthen == true ? 1 : 0) + "'" + ", [CanCompose] = " + "N'" + (CanCompose == true ? 1 : 0) + "'" + ", [CanDrop] = " + "N'" + (CanDrop == true ? 1 : 0) + "'" + ", [CanEquip] = " + "N'" + (CanEquip == true ? 1 : 0) + "'" + ", [CanUse] = " + "N'" + (CanUse == true ? 1 : 0) + "'" + ", [CanDelete] = " + "N'" + (CanDelete == true ? 1 : 0) + "'" + ", [Script] = " + (Script == null ? "NULL" : "N'" + Script.Replace("'", "''") + "'" ) + ", [Data] = " + (Data == null ? "NULL" : "N'" + Data.Replace("'", "''") + "'" ) + ", [Colors] = " + (Colors == null ? "NULL" : "N'" + Colors.Replace("'", "''") + "'" ) + ", [Property1] = " + "'" + Property1 + "'" + ", [Property2] = " + "'" + Property2 + "'" + ", [Property3] = " + "'" + Property3 + "'" + ", [Property4] = " + "'" + Property4 + "'" + ", [Property5] = " + "'" + Property5 + "'" + ", [Property6] = " + "'" + Property6 + "'" + ", [Property7] = " + "'" + Property7 + "'" + ", [Property8] = " + "'" + Property8 + "'" + ", [Valid] = " + "'" + Valid + "'" + ", [Count] = " + "'" + Count + "'" + ", [BindType] = " + "'" + BindType + "'" + ", [FusionType] = " + "'" + FusionType + "'" + ", [FusionRate] = " + "'" + FusionRate + "'" + ", [FusionNeedRate] = " + "'" + FusionNeedRate + "'" + ", [Hole] = " + (Hole == null ? "NULL" : "N'" + Hole.Replace("'", "''") + "'" ) + ", [RefineryLevel] = " + "'" + RefineryLevel + "'" + ", [ReclaimValue] = " + "'" + ReclaimValue + "'" + ", [ReclaimType] = " + "'" + ReclaimType + "'" + ", [CanRecycle] = " + "'" + CanRecycle + "'" + ", [FloorPrice] = " + "'" + FloorPrice + "'" + ", [SuitId] = " + "'" + SuitId + "'" + ", [Description] = " + (Description == null ? "NULL" : "N'" + Description.Replace("'", "''") + "'" ) + ", [AddTime] = " + "'" + AddTime.ToString("yyyy-MM-dd HH:mm:ss") + "'" + " WHERE TemplateID = '" + m_iOldTemplateID + "'";
+				return "UPDATE [Shop_Goods] SET [TemplateID] = " + "'" + TemplateID + "'" + ", [Name] = " + (Name == null ? "NULL" : "N'" + Name.Replace("'", "''") + "'" ) + ", [Remark] = " + (Remark == null ? "NULL" : "N'" + Remark.Replace("'", "''") + "'" ) + ", [CategoryID] = " + "'" + CategoryID + "'" + ", [Attack] = " + "'" + Attack + "'" + ", [Defence] = " + "'" + Defence + "'" + ", [Agility] = " + "'" + Agility + "'" + ", [Luck] = " + "'" + Luck + "'" + ", [Level] = " + "'" + Level + "'" + ", [Quality] = " + "'" + Quality + "'" + ", [Pic] = " + (Pic == null ? "NULL" : "N'" + Pic.Replace("'", "''") + "'" ) + ", [MaxCount] = " + "'" + MaxCount + "'" + ", [NeedSex] = " + "'" + NeedSex + "'" + ", [NeedLevel] = " + "'" + NeedLevel + "'" + ", [CanStrengthen] = " + "N'" + (CanStrengthen == true ? 1 : 0) + "'" + ", [CanCompose] = " + "N'" + (CanCompose == true ? 1 : 0) + "'" + ", [CanDrop] = " + "N'" + (CanDrop == true ? 1 : 0) + "'" + ", [CanEquip] = " + "N'" + (CanEquip == true ? 1 : 0) + "'" + ", [CanUse] = " + "N'" + (CanUse == true ? 1 : 0) + "'" + ", [CanDelete] = " + "N'" + (CanDelete == true ? 1 : 0) + "'" + ", [Script] = " + (Script == null ? "NULL" : "N'" + Script.Replace("'", "''") + "'" ) + ", [Data] = " + (Data == null ? "NULL" : "N'" + Data.Replace("'", "''") + "'" ) + ", [Colors] = " + (Colors == null ? "NULL" : "N'" + Colors.Replace("'", "''") + "'" ) + ", [Property1] = " + "'" + Property1 + "'" + ", [Property2] = " + "'" + Property2 + "'" + ", [Property3] = " + "'" + Property3 + "'" + ", [Property4] = " + "'" + Property4 + "'" + ", [Property5] = " + "'" + Property5 + "'" + ", [Property6] = " + "'" + Property6 + "'" + ", [Property7] = " + "'" + Property7 + "'" + ", [Property8] = " + "'" + Property8 + "'" + ", [Valid] = " + "'" + Valid + "'" + ", [Count] = " + "'" + Count + "'" + ", [BindType] = " + "'" + BindType + "'" + ", [FusionType] = " + "'" + FusionType + "'" + ", [FusionRate] = " + "'" + FusionRate + "'" + ", [FusionNeedRate] = " + "'" + FusionNeedRate + "'" + ", [Hole] = " + (Hole == null ? "NULL" : "N'" + Hole.Replace("'", "''") + "'" ) + ", [RefineryLevel] = " + "'" + RefineryLevel + "'" + ", [ReclaimValue] = " + "'" + ReclaimValue + "'" + ", [ReclaimType] = " + "'" + ReclaimType + "'" + ", [CanRecycle] = " + "'" + CanRecycle + "'" + ", [FloorPrice] = " + "'" + FloorPrice + "'" + ", [SuitId] = " + "'" + SuitId + "'" + ", [Description] = " + (Description == null ? "NULL" : "N'" + Description.Replace("'", "''") + "'" ) + ", [AddTime] = " + ((AddTime==DateTime.MinValue)?"NULL":"'"+AddTime.ToString("yyyy-MM-dd HH:mm:ss")+"'") + " WHERE TemplateID = '" + m_iOldTemplateID + "'";
 			}
 		}
 
