@@ -66,7 +66,7 @@ namespace bravedor
         /// </summary>
         public string Message { get { return m_strMessage; } }                     //错误信息
         /// <summary>
-        /// True only when the loading constructor found a row for the given ID.
+        /// True when the loading constructor found a row for the given ID or Create succeeded.
         /// </summary>
         public bool ExistInDatabase { get { return this.m_bExistInDataBase; } }         //是否存在数据库中
         /// <summary>
@@ -402,7 +402,8 @@ namespace bravedor
 
         #region Private Members
         /// <summary>
-        /// Set only by the loading constructor. It drives Save's choice between insert and update.
+        /// Set by the loading constructor and a successful Create. It drives Save's choice between
+        /// insert and update.
         /// </summary>
         private bool m_bExistInDataBase = false;
         private double m_dbOldID;//内部编号
@@ -567,6 +568,8 @@ namespace bravedor
                 // or a missing table surfaces as an exception and makes the method return false.
                 SQLCommand.ExecuteScalar();
                 SQLCommand.Dispose();
+                this.m_bExistInDataBase = true;
+                this.m_dbOldID = this.m_dbID;
 
                 return true;
             }
@@ -680,9 +683,9 @@ namespace bravedor
                 if (m_dteStartDate != DateTime.MinValue) SQLCommand.Parameters.Add("@StartDate", SqlDbType.DateTime).Value = this.m_dteStartDate; else SQLCommand.Parameters.Add("@StartDate", SqlDbType.DateTime).Value = DBNull.Value;
                 if (m_dteEndDate != DateTime.MinValue) SQLCommand.Parameters.Add("@EndDate", SqlDbType.DateTime).Value = this.m_dteEndDate; else SQLCommand.Parameters.Add("@EndDate", SqlDbType.DateTime).Value = DBNull.Value;
 
-                // OldID is the ID read by the loading constructor. On an object made with the
-                // empty constructor it stays 0, so the update then matches only a row whose ID is
-                // 0.
+                // OldID is the ID read by the loading constructor or last saved. On an object made
+                // with the empty constructor it stays 0 until Create succeeds, so the update then
+                // matches only a row whose ID is 0.
                 SQLCommand.Parameters.Add("@OldID", SqlDbType.Float).Value = this.m_dbOldID;
 
                 int Result = SQLCommand.ExecuteNonQuery();
@@ -690,7 +693,11 @@ namespace bravedor
 
                 // True only when exactly one row matched. No match, or more than one, falls
                 // through to the final return false with no message set.
-                if (Result == 1) return true;
+                if (Result == 1)
+                {
+                    this.m_dbOldID = this.m_dbID;
+                    return true;
+                }
             }
             catch (Exception e)
             {
@@ -755,8 +762,8 @@ namespace bravedor
         public bool Save()
         {
             // Decides between insert and update only from whether the loading constructor found
-            // the row. An object from the empty constructor always inserts, even if that ID
-            // already exists.
+            // the row or Create succeeded. An object from the empty constructor inserts on its
+            // first Save, even if that ID already exists.
             if (m_bExistInDataBase)
                 return this.Update();
             else
@@ -771,9 +778,9 @@ namespace bravedor
 
                 // Builds a literal INSERT for scripts, not for execution here. Every value is
                 // quoted and converted by the current culture's ToString. Unlike Create, it
-                // includes CanBuy, and it writes an unset date as 0001-01-01 instead of NULL.
+                // includes CanBuy; an unset date is written as NULL, as in Create.
                 strSQL = "INSERT INTO [Shop] ([ID],[ShopID],[GroupID],[TemplateID],[BuyType],[IsContinue],[IsBind],[IsVouch],[Label],[Beat],[AUnit],[APrice1],[AValue1],[APrice2],[AValue2],[APrice3],[AValue3],[BUnit],[BPrice1],[BValue1],[BPrice2],[BValue2],[BPrice3],[BValue3],[CUnit],[CPrice1],[CValue1],[CPrice2],[CValue2],[CPrice3],[Sort],[CValue3],[IsCheap],[LimitCount],[StartDate],[EndDate],[CanBuy]) "
-                        + " VALUES (" + "'" + this.ID + "'" + ", " + "'" + this.ShopID + "'" + ", " + "'" + this.GroupID + "'" + ", " + "'" + this.TemplateID + "'" + ", " + "'" + this.BuyType + "'" + ", " + "N'" + (this.IsContinue ? 1 : 0) + "'" + ", " + "'" + this.IsBind + "'" + ", " + "'" + this.IsVouch + "'" + ", " + "'" + this.Label + "'" + ", " + "'" + this.Beat + "'" + ", " + "'" + this.AUnit + "'" + ", " + "'" + this.APrice1 + "'" + ", " + "'" + this.AValue1 + "'" + ", " + "'" + this.APrice2 + "'" + ", " + "'" + this.AValue2 + "'" + ", " + "'" + this.APrice3 + "'" + ", " + "'" + this.AValue3 + "'" + ", " + "'" + this.BUnit + "'" + ", " + "'" + this.BPrice1 + "'" + ", " + "'" + this.BValue1 + "'" + ", " + "'" + this.BPrice2 + "'" + ", " + "'" + this.BValue2 + "'" + ", " + "'" + this.BPrice3 + "'" + ", " + "'" + this.BValue3 + "'" + ", " + "'" + this.CUnit + "'" + ", " + "'" + this.CPrice1 + "'" + ", " + "'" + this.CValue1 + "'" + ", " + "'" + this.CPrice2 + "'" + ", " + "'" + this.CValue2 + "'" + ", " + "'" + this.CPrice3 + "'" + ", " + "'" + this.Sort + "'" + ", " + "'" + this.CValue3 + "'" + ", " + "N'" + (this.IsCheap ? 1 : 0) + "'" + ", " + "'" + this.LimitCount + "'" + ", " + "'" + this.StartDate.ToString("yyyy-MM-dd HH:mm:ss") + "'" + ", " + "'" + this.EndDate.ToString("yyyy-MM-dd HH:mm:ss") + "'" + ", " + "'" + this.m_bCanBuy + "'" + ");";
+                        + " VALUES (" + "'" + this.ID + "'" + ", " + "'" + this.ShopID + "'" + ", " + "'" + this.GroupID + "'" + ", " + "'" + this.TemplateID + "'" + ", " + "'" + this.BuyType + "'" + ", " + "N'" + (this.IsContinue ? 1 : 0) + "'" + ", " + "'" + this.IsBind + "'" + ", " + "'" + this.IsVouch + "'" + ", " + "'" + this.Label + "'" + ", " + "'" + this.Beat + "'" + ", " + "'" + this.AUnit + "'" + ", " + "'" + this.APrice1 + "'" + ", " + "'" + this.AValue1 + "'" + ", " + "'" + this.APrice2 + "'" + ", " + "'" + this.AValue2 + "'" + ", " + "'" + this.APrice3 + "'" + ", " + "'" + this.AValue3 + "'" + ", " + "'" + this.BUnit + "'" + ", " + "'" + this.BPrice1 + "'" + ", " + "'" + this.BValue1 + "'" + ", " + "'" + this.BPrice2 + "'" + ", " + "'" + this.BValue2 + "'" + ", " + "'" + this.BPrice3 + "'" + ", " + "'" + this.BValue3 + "'" + ", " + "'" + this.CUnit + "'" + ", " + "'" + this.CPrice1 + "'" + ", " + "'" + this.CValue1 + "'" + ", " + "'" + this.CPrice2 + "'" + ", " + "'" + this.CValue2 + "'" + ", " + "'" + this.CPrice3 + "'" + ", " + "'" + this.Sort + "'" + ", " + "'" + this.CValue3 + "'" + ", " + "N'" + (this.IsCheap ? 1 : 0) + "'" + ", " + "'" + this.LimitCount + "'" + ", " + ((this.StartDate==DateTime.MinValue)?"NULL":"'"+this.StartDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + ", " + ((this.EndDate==DateTime.MinValue)?"NULL":"'"+this.EndDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + ", " + "'" + this.m_bCanBuy + "'" + ");";
                 ;
                 return strSQL;
             }
@@ -822,8 +829,8 @@ namespace bravedor
                         + ", [CValue3] = " + "'" + this.CValue3 + "'"
                         + ", [IsCheap] = N" + "'" + (this.IsCheap ? 1 : 0) + "'"
                         + ", [LimitCount] = " + "'" + this.LimitCount + "'"
-                        + ", [StartDate] = " + "'" + this.StartDate.ToString("yyyy-MM-dd HH:mm:ss") + "'"
-                        + ", [EndDate] = " + "'" + this.EndDate.ToString("yyyy-MM-dd HH:mm:ss") + "'"
+                        + ", [StartDate] = " + ((this.StartDate==DateTime.MinValue)?"NULL":"'"+this.StartDate.ToString("yyyy-MM-dd HH:mm:ss")+"'")
+                        + ", [EndDate] = " + ((this.EndDate==DateTime.MinValue)?"NULL":"'"+this.EndDate.ToString("yyyy-MM-dd HH:mm:ss")+"'")
                         + ", [CanBuy] = " + "'" + this.m_bCanBuy + "'"
                         + " WHERE ID = " + "'" + this.ID + "'"
                         ;
