@@ -23,8 +23,8 @@ namespace bravedor
         }
  
 	    /// <summary>
-	    /// Only the ActiveID constructor sets this, and only when a row was read. A
-	    /// default-constructed object keeps false, so Save inserts it.
+	    /// The ActiveID constructor sets this when a row was read, and so does a successful
+	    /// Create. Until then a default-constructed object keeps false, so Save inserts it.
 	    /// </summary>
 	    private bool	 m_bExistInDataBase;
         /// <summary>
@@ -96,8 +96,8 @@ namespace bravedor
 	    }
 
         /// <summary>
-        /// The code the record had when it was loaded. Update uses it to find the row, which lets
-        /// AwardID itself be changed. It stays null for objects that were not loaded.
+        /// The code the record had when it was loaded or last saved. Update uses it to find the row,
+        /// which lets AwardID itself be changed. It stays null for objects not loaded or created.
         /// </summary>
         private string m_strOldAwardID;
 
@@ -200,6 +200,8 @@ namespace bravedor
                 myCommand.Parameters.Add("@Mark", SqlDbType.Int).Value = m_iMark;
                 myCommand.ExecuteScalar();
                 myCommand.Dispose();
+                m_bExistInDataBase = true;
+                m_strOldAwardID = m_strAwardID;
                 return true;
 
 			}
@@ -244,14 +246,18 @@ namespace bravedor
                 myCommand.Parameters.Add("@UserID", SqlDbType.Int).Value = m_iUserID;
                 myCommand.Parameters.Add("@Mark", SqlDbType.Int).Value = m_iMark;
 
-                // For an object that was not loaded this is null, and "= NULL" matches no row in
-                // SQL, so Update returns false.
+                // For an object that was not loaded or created this is null, and "= NULL" matches
+                // no row in SQL, so Update returns false.
                 myCommand.Parameters.Add("@OldAwardID", SqlDbType.NVarChar).Value = m_strOldAwardID;
                 int rowsAffected = myCommand.ExecuteNonQuery();
                 myCommand.Dispose();
                 // Zero rows, or more than one row with the old code, gives false without setting
                 // Message.
-                if (rowsAffected == 1) return true;
+                if (rowsAffected == 1)
+                {
+                    m_strOldAwardID = m_strAwardID;
+                    return true;
+                }
             }
             catch (Exception ex)
             {
@@ -307,8 +313,9 @@ namespace bravedor
         /// <returns>返回判断结果，true 保存成功，false 保存失败。</returns>
         public bool Save()
         {
-            // The choice depends only on how the object was built, not on a fresh lookup. A loaded
-            // record whose row was removed since then goes to Update and returns false.
+            // The choice depends only on how the object was built and on a successful Create, not
+            // on a fresh lookup. A loaded record whose row was removed since then goes to Update
+            // and returns false.
             if (m_bExistInDataBase)
             {
                 return Update();
@@ -329,10 +336,9 @@ namespace bravedor
 			{
                 // Builds literal SQL text. Single quotes in the code are doubled, so O'Neil
                 // becomes N'O''Neil'. The numbers are written in quotes and converted by the
-                // server. GetDate is always written as a value, so an unset date becomes
-                // '0001-01-01 00:00:00', where Create would send NULL.
+                // server. An unset GetDate is written as NULL, as Create sends it.
                 string strSql = "INSERT INTO [Active_Number] ([AwardID],[ActiveID],[PullDown],[GetDate],[UserID],[Mark]) " +
-                " VALUES (" + (AwardID == null ? "NULL" : "N'" + AwardID.Replace("'", "''") + "'") + ", '" + ActiveID + "', N'" + (PullDown ? 1 : 0) + "', '" + GetDate.ToString("yyyy-MM-dd HH:mm:ss") + "', '" + UserID + "', '" + Mark + "');";
+                " VALUES (" + (AwardID == null ? "NULL" : "N'" + AwardID.Replace("'", "''") + "'") + ", '" + ActiveID + "', N'" + (PullDown ? 1 : 0) + "', " + ((GetDate==DateTime.MinValue)?"NULL":"'"+GetDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + ", '" + UserID + "', '" + Mark + "');";
 			    return strSql;
 			}
 		}
@@ -344,10 +350,10 @@ namespace bravedor
         {
             get
             {
-                // The WHERE clause uses the loaded code, the same as Update. When that code is
-                // null the text ends in "= NULL" and the statement matches no row.
+                // The WHERE clause uses the loaded or saved code, the same as Update. When that code
+                // is null the text ends in "= NULL" and the statement matches no row.
                 string strSql = "UPDATE [Active_Number] SET [AwardID] = " + (AwardID == null ? "NULL" : "N'" + AwardID.Replace("'", "''") + "'") +
-                ", [ActiveID] = '" + ActiveID + "', [PullDown] = N'" + (PullDown ? 1 : 0) + "', [GetDate] = '" + GetDate.ToString("yyyy-MM-dd HH:mm:ss") + "', [UserID] = '" + UserID + "', [Mark] = '" + Mark + "' WHERE AwardID = " + (m_strOldAwardID == null ? "NULL" : "N'" + m_strOldAwardID.Replace("'", "''") + "'");
+                ", [ActiveID] = '" + ActiveID + "', [PullDown] = N'" + (PullDown ? 1 : 0) + "', [GetDate] = " + ((GetDate==DateTime.MinValue)?"NULL":"'"+GetDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + ", [UserID] = '" + UserID + "', [Mark] = '" + Mark + "' WHERE AwardID = " + (m_strOldAwardID == null ? "NULL" : "N'" + m_strOldAwardID.Replace("'", "''") + "'");
                 return strSql;
             }
         }
