@@ -241,6 +241,8 @@ namespace bravedor
 
                 command.ExecuteScalar();
                 command.Dispose();
+                m_bExistInDataBase = true;
+                m_iOldID = m_iID;
                 return true;
             }
             catch (Exception ex)
@@ -289,7 +291,10 @@ namespace bravedor
                 int iEfficacy = command.ExecuteNonQuery();
                 command.Dispose();
                 if (iEfficacy == 1)
+                {
+                    m_iOldID = m_iID;
                     return true;
+                }
             }
             catch (Exception ex)
             {
