@@ -81,8 +81,8 @@ namespace bravedor
         private string m_strPara2;
 
         /// <summary>
-        /// Stays 0 for objects built with the parameterless constructor, so Update on such an
-        /// object targets rows with DropID 0.
+        /// Stays 0 for objects built with the parameterless constructor until a successful Create,
+        /// so Update on such an object before that targets rows with DropID 0.
         /// </summary>
         private int m_iOldDropID;
         private bool m_bExistInDataBase = false;
@@ -179,6 +179,8 @@ namespace bravedor
 				// Nothing is read back; true only means the insert raised no error.
 				sqlCmd.ExecuteScalar();
                 sqlCmd.Dispose();
+                m_bExistInDataBase = true;
+                m_iOldDropID = m_iDropID;
 
                 return true;
 
@@ -197,8 +199,8 @@ namespace bravedor
         }
 
         /// <summary>
-        /// Rewrites the row matched by the originally loaded DropID, so changing DropID renames the
-        /// key in place.
+        /// Rewrites the row matched by the last loaded or saved DropID, so changing DropID renames
+        /// the key in place.
         /// </summary>
         public bool Update()
         {
@@ -233,6 +235,7 @@ namespace bravedor
                 // to several rows is not rolled back.
                 if (iRowCount == 1)
                 {
+                    m_iOldDropID = m_iDropID;
                     return true;
                 }
 
@@ -295,8 +298,8 @@ namespace bravedor
         }
 
         /// <summary>
-        /// Chooses insert or update only from whether the constructor found the row; a successful
-        /// Create does not set ExistInDatabase, so a second Save inserts again.
+        /// Chooses insert or update from whether the constructor found the row; a successful
+        /// Create also sets ExistInDatabase, so a second Save updates instead of inserting again.
         /// </summary>
         public bool Save()
         {
