@@ -10,13 +10,13 @@ namespace bravedor
     public class Pet_Skill_Element_Info_Info
     {
         /// <summary>
-        /// Only the ID constructor sets this to true, and only when a row is found. Save uses it to
-        /// choose Update or Create.
+        /// The ID constructor sets this to true when a row is found, and a successful Create sets it
+        /// too. Save uses it to choose Update or Create.
         /// </summary>
         bool m_bExistInDataBase = false;							//是否存在数据表
         /// <summary>
-        /// This keeps the key the row was loaded with, so Update can still find the row after the
-        /// ID property changes.
+        /// This keeps the key the row was loaded or last saved with, so Update can still find the
+        /// row after the ID property changes.
         /// </summary>
         int m_iOldID;												//以前的ID
             /// <summary>
@@ -215,6 +215,8 @@ namespace bravedor
                 // false.
                 cmd.ExecuteScalar ();
                 cmd.Dispose();
+                m_bExistInDataBase=true;
+                m_iOldID=m_iID;
                 return true;
             }
             catch (Exception objException)
@@ -261,15 +263,19 @@ namespace bravedor
 				cmd.Parameters.Add ("@Description", System.Data.SqlDbType.NVarChar ).Value = System.DBNull.Value;
                 cmd.Parameters.Add ("@Pic", System.Data.SqlDbType.Int).Value = m_iPic;
 
-                // For an object that was never loaded, m_iOldID is still 0, so the statement
-                // targets ID 0.
+                // For an object that was never loaded or created, m_iOldID is still 0, so the
+                // statement targets ID 0.
                 cmd.Parameters.Add ("@OldID", System.Data.SqlDbType.Int).Value = m_iOldID;
                 int rowsAffected = cmd.ExecuteNonQuery ();
                 cmd.Dispose();
  
                 // Any count other than 1 returns false, including 0 when the row is gone. The
                 // statement has still run on the server.
-                if ( rowsAffected == 1 ) return true;
+                if ( rowsAffected == 1 )
+                {
+                    m_iOldID=m_iID;
+                    return true;
+                }
             }
             catch ( Exception objException )
             {
@@ -328,7 +334,7 @@ namespace bravedor
         /// <returns>此方法仅当完全执行时返回true</returns>
         public bool Save()//保存对象（如果对象存在则更新）(Save Object if it is not exist in database, else,update object)
         {
-            // The choice depends only on the load flag. A new object always goes to Create, even
+            // The choice depends only on the exists flag. A new object always goes to Create, even
             // if its ID already exists in the table.
             if(m_bExistInDataBase)
                 return Update();
@@ -364,8 +370,8 @@ namespace bravedor
 		{
 			get
 			{
-                // The same quoting rules as InsertQuery apply. The condition uses the loaded ID,
-                // matching Update().
+                // The same quoting rules as InsertQuery apply. The condition uses the loaded or
+                // saved ID, matching Update().
                 string strQuery="UPDATE [Pet_Skill_Element_Info] SET [ID] = "+"'"+ID+"'"+", [Name] = "+
                     (Name==null?"NULL":"N'"+Name.Replace("'","''")+"'")+", [EffectPic] = "+
                     (EffectPic==null?"NULL":"N'"+EffectPic.Replace("'","''")+"'")+", [Description] = "+
