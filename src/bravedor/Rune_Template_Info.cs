@@ -5,8 +5,8 @@ namespace bravedor
 	public class Rune_Template_Info
 	{
 		/// <summary>
-		/// Set only by the id constructor; it does not change after Create or Delete, so Save keeps
-		/// choosing by the state seen at load time.
+		/// Set by the id constructor and by a successful Create; it does not change after Delete, so
+		/// Save keeps choosing by the state seen at load or create time.
 		/// </summary>
 		private bool m_bExistInDataBase = false;
 		private string m_strMessage;
@@ -264,6 +264,8 @@ namespace bravedor
 				// is not checked.
 				Comm.ExecuteScalar();
                 Comm.Dispose();
+                m_bExistInDataBase = true;
+                m_iOldTemplateID = m_iTemplateID;
                 return true;
                 #endregion
             }
@@ -314,9 +316,9 @@ namespace bravedor
 				Comm.Parameters.Add("@Turn3", System.Data.SqlDbType.Int).Value = m_iTurn3;
 				Comm.Parameters.Add("@Rate3", System.Data.SqlDbType.Int).Value = m_iRate3;
 
-				// @OldTemplateID is the id captured at load, so the row is found even after
-				// TemplateID was changed; for a record never loaded it stays 0, and the update
-				// then matches only a row whose id is 0.
+				// @OldTemplateID is the id captured at load or the last save, so the row is found
+				// even after TemplateID was changed; for a record never loaded or created it stays 0,
+				// and the update then matches only a row whose id is 0.
 				Comm.Parameters.Add("@OldTemplateID", System.Data.SqlDbType.Int).Value = m_iOldTemplateID;
 
 				int Result = Comm.ExecuteNonQuery();
@@ -326,7 +328,10 @@ namespace bravedor
                 // exists, falls through to the false return after the finally block, leaving
                 // Message unchanged.
                 if (Result == 1)
+                {
+                    m_iOldTemplateID = m_iTemplateID;
                     return true;
+                }
 
                 #endregion
             }
@@ -392,9 +397,9 @@ namespace bravedor
         /// </summary>
         public bool Save()
         {
-            // The choice rests only on whether the id constructor found a row; an object built
-            // with the empty constructor always inserts, even if a row with the same TemplateID
-            // already exists.
+            // The choice rests only on whether the id constructor found a row or Create succeeded;
+            // an object built with the empty constructor inserts on its first Save, even if a row
+            // with the same TemplateID already exists.
             if (m_bExistInDataBase)
                 return Update();
             else
