@@ -27,7 +27,8 @@ namespace bravedor
 		public int ID{get{ return m_iID;}set{m_iID=value;}}
 
 		/// <summary>
-		/// Holds the ID as loaded, so Update can find the row even after ID has been changed.
+		/// Holds the ID as loaded or last saved, so Update can find the row even after ID has been
+		/// changed.
 		/// </summary>
 		private int m_iOldID;
        	
@@ -112,7 +113,7 @@ namespace bravedor
 					int rows = command.ExecuteNonQuery();
 					command.Dispose();
 					// Any count other than exactly one affected row falls through to return false.
-					if(rows==1) return true;
+					if(rows==1){ m_bExistInDataBase=true; m_iOldID=m_iID; return true; }
 				}
 				catch( Exception ex )
 				{
@@ -131,8 +132,8 @@ namespace bravedor
 			
 			
 			/// <summary>
-			/// Writes every column, including ID, to the row located by the originally loaded ID.
-			/// On an object built with the empty constructor, OldID is 0.
+			/// Writes every column, including ID, to the row located by the last loaded or saved ID.
+			/// On an object built with the empty constructor, OldID is 0 until Create succeeds.
 			/// </summary>
 			public bool Update()
 			{
@@ -163,7 +164,7 @@ namespace bravedor
 					int rows = command.ExecuteNonQuery();
 					command.Dispose();
 					// Returns false when no row had the old ID, without setting Message.
-					if(rows==1) return true;
+					if(rows==1){ m_iOldID=m_iID; return true; }
 				}
 				catch( Exception ex )
 				{
@@ -215,9 +216,8 @@ namespace bravedor
 
 
 			/// <summary>
-			/// Chooses Update or Create based only on whether the constructor found the row. The
-			/// flag is not changed after a successful Create, so calling Save again inserts once
-			/// more.
+			/// Chooses Update or Create based on whether the constructor found the row. The flag
+			/// is also set by a successful Create, so calling Save again updates that row.
 			/// </summary>
 			public bool Save()
 			{
