@@ -33,13 +33,13 @@ namespace bravedor
         }
         #endregion
         /// <summary>
-        /// Only the loading constructor sets this to true. Save uses it to choose between Update
-        /// and Create.
+        /// The loading constructor and a successful Create set this to true. Save uses it to choose
+        /// between Update and Create.
         /// </summary>
         private bool m_bExistInDataBase = false;
         /// <summary>
-        /// The ID the row had when it was loaded. Update matches on this value, and ID is not among
-        /// the columns it sets.
+        /// The ID the row had when it was loaded or created. Update matches on this value, and ID is
+        /// not among the columns it sets.
         /// </summary>
         private int m_iOldID;
         public Int32 ID
@@ -145,10 +145,12 @@ namespace bravedor
                     sqlCmd.Parameters.Add("@Code", System.Data.SqlDbType.NVarChar).Value = m_strCode;
                 else
                     sqlCmd.Parameters.Add("@Code", System.Data.SqlDbType.NVarChar).Value = DBNull.Value;
-                // ID now holds the new key. ExistInDatabase and the stored old ID are left
-                // unchanged, so calling Save again on this object runs Create again.
+                // ID now holds the new key. ExistInDatabase and the stored old ID are set from
+                // it, so calling Save again on this object runs Update.
                 m_iID = Convert.ToInt32(sqlCmd.ExecuteScalar().ToString());
                 sqlCmd.Dispose();
+                m_bExistInDataBase = true;
+                m_iOldID = m_iID;
                 return true;
             }
             catch (Exception ex)
@@ -244,8 +246,8 @@ namespace bravedor
         {
             //Cần update
             if (m_bExistInDataBase) {
-                // The loaded state decides the path. Setting ID by hand does not turn an insert
-                // into an update.
+                // The loaded or created state decides the path. Setting ID by hand does not turn an
+                // insert into an update.
                 return Update();
             }
             //Cần insert
@@ -270,7 +272,7 @@ namespace bravedor
         }
 
         /// <summary>
-        /// Like Update, this is keyed on the ID the row was loaded with.
+        /// Like Update, this is keyed on the ID the row was loaded or created with.
         /// </summary>
         public string UpdateQuery
         {
