@@ -236,16 +236,18 @@ namespace bravedor
         }
 
         /// <summary>
-        /// Closes whichever page is selected, then aborts download.t whenever it is set, no matter
-        /// which tab was closed. Any exception from the removal or from Abort is discarded by the
-        /// empty catch.
+        /// Closes whichever page is selected, then aborts download.t when it is set and the closed
+        /// page held the download editor. Any exception from the removal or from Abort is discarded
+        /// by the empty catch.
         /// </summary>
         private void xtraTabControl1_CloseButtonClick(object sender, EventArgs e)
         {
             try
             {
-                xtraTabControl1.TabPages.Remove(xtraTabControl1.SelectedTabPage);
-                if (bravedor.Item.download.t != null)
+                XtraTabPage trang = xtraTabControl1.SelectedTabPage;
+                bool laTaiVe = trang != null && trang.Controls.Count > 0 && trang.Controls[0] is bravedor.Item.download;
+                xtraTabControl1.TabPages.Remove(trang);
+                if (laTaiVe && bravedor.Item.download.t != null)
                     bravedor.Item.download.t.Abort();
             }
             catch { }

@@ -7,7 +7,7 @@ namespace bravedor.Item
 {
     /// <summary>
     /// Download by link: ham.Download_link fetches the pictures of one item into
-    /// Resource\image\... of the working folder, on the static thread t (aborted by Form1 when a
+    /// Resource\image\... of the working folder, on the static thread t (aborted by Form1 when its
     /// tab or the window closes).
     /// </summary>
     public partial class download : XtraForm
