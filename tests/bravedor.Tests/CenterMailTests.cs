@@ -108,5 +108,22 @@ namespace bravedor.Tests
             Assert.Equal(new[] { "KitoffUser(" + player.UserID + ", You had been kicked by Administrator)" }, CenterCalls().Skip(calls));
             Assert.Equal("kicked", new Sys_Users_Detail_Info(player.UserID, "").NickName);
         }
+
+        [Fact]
+        public void AnsweringNoToTheKickSavesNothing()
+        {
+            Sys_Users_Detail_Info player = NewPlayer(1);
+            int calls = CenterCalls().Length;
+            Ui.Run(() =>
+            {
+                FrmSys_Users_Detail f = Ui.Open(new FrmSys_Users_Detail(player.UserID, "mail@127.0.0.1"));
+                F<TextEdit>(f, "txtNickName").Text = "kept online";
+                Ui.Answer = DialogResult.No;
+                Click(f, "btnSave");
+                Assert.True(f.Visible);
+            });
+            Assert.Equal(calls, CenterCalls().Length);
+            Assert.Equal("mail", new Sys_Users_Detail_Info(player.UserID, "").NickName);
+        }
     }
 }
