@@ -58,6 +58,24 @@ namespace bravedor.Tests
         }
     
         [Fact]
+        public void RewardDialogShowsAndSavesTheStrengthenLevelApartFromTheLuck()
+        {
+            int quest = NewId(), item = NewGoods();
+            Assert.True(new Quest_Goods_Info { QuestID = quest, RewardItemID = item, LuckCompose = 3 }.Create());
+            Ui.Run(() =>
+            {
+                AddQuestGoods form = Ui.Open(new AddQuestGoods(quest));
+                DataGridViewCell strengthen = Grid(form, "gridControl2").Rows[0].Cells["StrengThenLevel"];
+                Assert.Equal(0, strengthen.Value);
+                strengthen.Value = 7;
+                F<Button>(form, "simpleButton5").PerformClick();
+            });
+            DataRow saved = Quest_Goods_Data.GetListByQuestID(quest).Rows[0];
+            Assert.Equal(7, saved["StrengthenLevel"]);
+            Assert.Equal(3, saved["LuckCompose"]);
+        }
+
+        [Fact]
         public void QuickItemsWriteSixTiersOfTheTemplateAndTheirFusions()
         {
             int id = NewGoods();
@@ -86,6 +104,24 @@ namespace bravedor.Tests
                     F<Button>(form, "button1").PerformClick();
                     F<Button>(form, "button2").PerformClick();
                     Assert.Equal(new[] { "Chưa nhập ID", "Chưa nhập ID" }, Ui.Messages);
+                });
+                Assert.Empty(Directory.GetFileSystemEntries(dir));
+            });
+        }
+
+        [Fact]
+        public void QuickItemsRefuseAMaximumTooSmallForThreeDrawsOfFive()
+        {
+            int id = NewGoods();
+            InNewFolder(dir =>
+            {
+                Ui.Run(() =>
+                {
+                    FrmMadeItem form = Ui.Open(new FrmMadeItem());
+                    F<RichTextBox>(form, "txtIDs").Text = id.ToString();
+                    F<TextBox>(form, "txtMaxvalue").Text = "10";
+                    F<Button>(form, "button2").PerformClick();
+                    Assert.Equal(new[] { "Giá trị tối đa phải từ 15 trở lên" }, Ui.Messages);
                 });
                 Assert.Empty(Directory.GetFileSystemEntries(dir));
             });
