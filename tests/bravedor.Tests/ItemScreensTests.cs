@@ -1,9 +1,11 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using bravedor.Item;
 using DevExpress.XtraEditors;
@@ -85,6 +87,18 @@ namespace bravedor.Tests
                 Focus(f, "gridControl1", "ID", id);
                 Click(f, "btnDelete");
                 Assert.False(new Quest_Info(id).ExistInDatabase);
+            });
+        }
+
+        [Fact]
+        public void NewQuestDialogOpensUnderADayFirstCulture()
+        {
+            Ui.Run(() =>
+            {
+                CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("vi-VN");
+                try { Assert.True(Ui.Open(new FrmQuest()).Visible); }
+                finally { Thread.CurrentThread.CurrentCulture = culture; }
             });
         }
 
