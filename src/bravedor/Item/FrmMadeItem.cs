@@ -32,118 +32,117 @@ namespace bravedor.Item
 
         private void button1_Click(object sender, EventArgs e)
         {
-            string[] array = this.txtIDs.Text.Split(new char[]
+            string[] ids = this.txtIDs.Text.Split(new char[]
             {
                 '\n'
             }, StringSplitOptions.RemoveEmptyEntries);
-            if (array.Length == 0)
+            if (ids.Length == 0)
             {
                 MessageBox.Show("Chưa nhập ID");
             }
             else
             {
-                string text = "";
-                string text2 = "";
-                string text3 = "";
-                List<string> list2 = new List<string>();
-                int num = Shop_Goods_Data.GetLastTemplateID();
-                for (int i = 0; i < array.Length; i++)
+                string goodsSql = "";
+                string fusionSql = "";
+                string baseIds = "";
+                List<string> newIds = new List<string>();
+                int templateId = Shop_Goods_Data.GetLastTemplateID();
+                for (int i = 0; i < ids.Length; i++)
                 {
-                    string a = array[i];
+                    string id = ids[i];
                     // IDs whose lookup yields TemplateID 0 are skipped, and they use up no new
                     // template numbers.
-                    Shop_Goods_Info shop_Goods_Info = new Shop_Goods_Info(Utils.ToInt(a));
+                    Shop_Goods_Info shop_Goods_Info = new Shop_Goods_Info(Utils.ToInt(id));
                     if (shop_Goods_Info.TemplateID != 0)
                     {
-                        string text4 = shop_Goods_Info.Name;
-                        int num2 = Utils.ToInt(this.txtAttack.Text);
-                        int num3 = Utils.ToInt(this.txt7.Text);
-                        string text5 = "";
+                        string baseName = shop_Goods_Info.Name;
+                        int stat = Utils.ToInt(this.txtAttack.Text);
+                        int property7 = Utils.ToInt(this.txt7.Text);
+                        string tier = "";
                         for (int j = 0; j < 6; j++)
                         {
                             // New IDs continue upward from the last template ID, six per accepted
                             // source line. With a last ID of 1000, the first item gets 1001 to
                             // 1006 and the next gets 1007 to 1012.
-                            num++;
+                            templateId++;
                             // The j - 1 offset gives tier 0 no suffix, so it keeps the base name;
-                            // tiers 1 to 5 become "Lv.I" to "Lv.V". text5 carries over between
+                            // tiers 1 to 5 become "Lv.I" to "Lv.V". tier carries over between
                             // items but is always set again before it is used.
                             switch (j - 1)
                             {
                                 case 0:
-                                    text5 = "I";
+                                    tier = "I";
                                     break;
                                 case 1:
-                                    text5 = "II";
+                                    tier = "II";
                                     break;
                                 case 2:
-                                    text5 = "III";
+                                    tier = "III";
                                     break;
                                 case 3:
-                                    text5 = "IV";
+                                    tier = "IV";
                                     break;
                                 case 4:
-                                    text5 = "V";
+                                    tier = "V";
                                     break;
                             }
                             // Only the untiered (+0) ID of each group goes into the Item0 file.
                             if (j == 0)
                             {
-                                text3 = text3 + num + "\n";
+                                baseIds = baseIds + templateId + "\n";
                             }
                             else
                             {
-                                shop_Goods_Info.Name = text4 + " Lv." + text5;
+                                shop_Goods_Info.Name = baseName + " Lv." + tier;
                             }
-                            list2.Add(num.ToString());
-                            shop_Goods_Info.TemplateID = num;
-                            shop_Goods_Info.Attack = num2;
-                            shop_Goods_Info.Defence = num2;
-                            shop_Goods_Info.Agility = num2;
-                            shop_Goods_Info.Luck = num2;
-                            shop_Goods_Info.Property7 = num3;
+                            newIds.Add(templateId.ToString());
+                            shop_Goods_Info.TemplateID = templateId;
+                            shop_Goods_Info.Attack = stat;
+                            shop_Goods_Info.Defence = stat;
+                            shop_Goods_Info.Agility = stat;
+                            shop_Goods_Info.Luck = stat;
+                            shop_Goods_Info.Property7 = property7;
                             shop_Goods_Info.Description = "Thu thập đủ 4 vật phẩm này có thể dung luyện được vật phẩm có chỉ số cao hơn!";
                             // Stats rise after each insert is built. With the defaults (10 / +40
                             // and 70 / +10), Attack, Defence, Agility and Luck run 10, 50, 90,
                             // 130, 170, 210, and Property7 runs 70 to 120.
-                            num2 += Utils.ToInt(this.txtAttack2.Text);
-                            num3 += Utils.ToInt(this.txt72.Text);
+                            stat += Utils.ToInt(this.txtAttack2.Text);
+                            property7 += Utils.ToInt(this.txt72.Text);
                             // InsertQuery is read after all fields are set, so each row carries
                             // its own tier's values.
-                            text += shop_Goods_Info.InsertQuery;
-                            text += "\n";
+                            goodsSql += shop_Goods_Info.InsertQuery;
+                            goodsSql += "\n";
                             shop_Goods_Info.UpdateIsUes();
                         }
                     }
                 }
-                int num4 = 6;
-                List<string> list3 = list2;
-                // list2 grows six at a time, so the order of list3 is what makes each block of six
+                int tiersPerItem = 6;
+                // newIds grows six at a time, so the order of newIds is what makes each block of six
                 // one item's tiers.
-                if (list3.Count % num4 > 0)
+                if (newIds.Count % tiersPerItem > 0)
                 {
                     MessageBox.Show("Danh sách ID không chính xác");
                 }
                 else
                 {
-                    for (int k = 0; k < list3.Count; k += num4)
+                    for (int k = 0; k < newIds.Count; k += tiersPerItem)
                     {
                         // Five rows per group link each tier to the next: 1001 to 1002, and so on
                         // up to 1005 to 1006.
-                        for (int l = 0; l < num4 - 1; l++)
+                        for (int l = 0; l < tiersPerItem - 1; l++)
                         {
-                            string text6 = list3[k + l];
-                            string text7 = list3[k + l + 1];
-                            string text8 = "100000";
+                            string fromId = newIds[k + l];
+                            string toId = newIds[k + l + 1];
+                            string rate = "100000";
                             if (l > 2)
                             {
-                                text8 = "100000";
+                                rate = "100000";
                             }
-                            if (l < num4 - 1)
+                            if (l < tiersPerItem - 1)
                             {
-                                // text6 is the input tier and text7 the result tier. text8 is the
+                                // fromId is the input tier and toId the result tier. rate is the
                                 // same for every tier.
-                                text2 += "184" + "\t" + text6 + "\t-1\t-1\t-1\t4\t0\t0\t0\t0\t" + text8 + "\t1\t" + text7 + "\n";
+                                fusionSql += "184" + "\t" + fromId + "\t-1\t-1\t-1\t4\t0\t0\t0\t0\t" + rate + "\t1\t" + toId + "\n";
                             }
                         }
                     }
@@ -158,7 +157,7 @@ namespace bravedor.Item
                         "ShopGoods",
                         DateTime.Now.ToString("dd-MM-yyyy"),
                         ".sql"
-                    }), text);
+                    }), goodsSql);
                     ham.MadeFile(string.Concat(new string[]
                     {
                         "Querymoi",
@@ -166,7 +165,7 @@ namespace bravedor.Item
                         "Fusion.sql",
                         DateTime.Now.ToString("dd-MM-yyyy"),
                         ".sql"
-                    }), text2);
+                    }), fusionSql);
                     ham.MadeFile(string.Concat(new string[]
                     {
                         "Querymoi",
@@ -174,8 +173,8 @@ namespace bravedor.Item
                         "Item0.sql",
                         DateTime.Now.ToString("dd-MM-yyyy"),
                         ".sql"
-                    }), text3);
-                    this.richTextBox2.Text = text;
+                    }), baseIds);
+                    this.richTextBox2.Text = goodsSql;
                 }
             }
         }
@@ -183,56 +182,56 @@ namespace bravedor.Item
         private void button2_Click(object sender, EventArgs e)
         {
             // Convert.ToInt16 throws on non-numeric text or on values above 32767.
-            int num = Convert.ToInt16(this.txtMaxvalue.Text);
+            int maxValue = Convert.ToInt16(this.txtMaxvalue.Text);
             // Three draws of at least 5 each need a maximum of at least 15.
-            if (num < 15)
+            if (maxValue < 15)
             {
                 MessageBox.Show("Giá trị tối đa phải từ 15 trở lên");
                 return;
             }
-            string[] array = this.txtIDs.Text.Split(new char[]
+            string[] ids = this.txtIDs.Text.Split(new char[]
             {
                 '\n'
             }, StringSplitOptions.RemoveEmptyEntries);
-            if (array.Length == 0)
+            if (ids.Length == 0)
             {
                 MessageBox.Show("Chưa nhập ID");
             }
             else
             {
-                int num2 = Shop_Goods_Data.GetLastTemplateID();
-                string text = "";
-                for (int i = 0; i < array.Length; i++)
+                int templateId = Shop_Goods_Data.GetLastTemplateID();
+                string goodsSql = "";
+                for (int i = 0; i < ids.Length; i++)
                 {
-                    string a = array[i];
-                    Shop_Goods_Info shop_Goods_Info = new Shop_Goods_Info(Utils.ToInt(a));
+                    string id = ids[i];
+                    Shop_Goods_Info shop_Goods_Info = new Shop_Goods_Info(Utils.ToInt(id));
                     // The counter advances before the TemplateID check, so a skipped ID still uses
                     // up a template number.
-                    num2++;
+                    templateId++;
                     if (shop_Goods_Info.TemplateID != 0)
                     {
-                        int num3 = 0;
-                        int num4 = 0;
-                        int num5 = 0;
-                        int num6 = 0;
-                        int num7 = 0;
-                        this.GetRandomValue(num, ref num3, ref num4, ref num5, ref num6, ref num7);
+                        int attack = 0;
+                        int defence = 0;
+                        int agility = 0;
+                        int unused = 0;
+                        int total = 0;
+                        this.GetRandomValue(maxValue, ref attack, ref defence, ref agility, ref unused, ref total);
                         // Draws are repeated until the three stats sum to no more than the
                         // maximum, which keeps Luck at zero or above.
-                        while (num7 > num)
+                        while (total > maxValue)
                         {
-                            this.GetRandomValue(num, ref num3, ref num4, ref num5, ref num6, ref num7);
+                            this.GetRandomValue(maxValue, ref attack, ref defence, ref agility, ref unused, ref total);
                         }
                         // Luck takes what is left of the maximum. With max 60 and draws 20, 15 and
                         // 10, Luck is 15.
-                        int num8 = num - num7;
-                        shop_Goods_Info.TemplateID = num2;
-                        shop_Goods_Info.Attack = num3;
-                        shop_Goods_Info.Defence = num4;
-                        shop_Goods_Info.Agility = num5;
-                        shop_Goods_Info.Luck = num8;
-                        text += shop_Goods_Info.InsertQuery;
-                        text += "\n";
+                        int luck = maxValue - total;
+                        shop_Goods_Info.TemplateID = templateId;
+                        shop_Goods_Info.Attack = attack;
+                        shop_Goods_Info.Defence = defence;
+                        shop_Goods_Info.Agility = agility;
+                        shop_Goods_Info.Luck = luck;
+                        goodsSql += shop_Goods_Info.InsertQuery;
+                        goodsSql += "\n";
                     }
                 }
                 ham ham = new ham();
@@ -244,7 +243,7 @@ namespace bravedor.Item
                     "ShopGoods",
                     DateTime.Now.ToString("dd-MM-yyyy"),
                     ".sql"
-                }), text);
+                }), goodsSql);
                 MessageBox.Show("OK");
             }
         }
