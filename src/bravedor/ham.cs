@@ -253,10 +253,10 @@ namespace bravedor
         {
             FileStream fsShop = new FileStream("Query\\InsertShop_Goods-" + haizz + ".sql", System.IO.FileMode.Append,
                         System.IO.FileAccess.Write, System.IO.FileShare.None);
-            StreamWriter StreamWriter_1 = new StreamWriter(fsShop);
-            StreamWriter_1.WriteLine(sql);
-            StreamWriter_1.Flush();
-            StreamWriter_1.Close();
+            StreamWriter writer = new StreamWriter(fsShop);
+            writer.WriteLine(sql);
+            writer.Flush();
+            writer.Close();
             fsShop.Close();
 
             return;
@@ -266,10 +266,10 @@ namespace bravedor
         {
             FileStream fsShop = new FileStream("Query\\InsertQuest-" + haizz + ".sql", System.IO.FileMode.Append,
                         System.IO.FileAccess.Write, System.IO.FileShare.None);
-            StreamWriter StreamWriter_1 = new StreamWriter(fsShop);
-            StreamWriter_1.WriteLine(sql);
-            StreamWriter_1.Flush();
-            StreamWriter_1.Close();
+            StreamWriter writer = new StreamWriter(fsShop);
+            writer.WriteLine(sql);
+            writer.Flush();
+            writer.Close();
             fsShop.Close();
             return;
 
@@ -278,10 +278,10 @@ namespace bravedor
         {
             FileStream fsShop = new FileStream("Query\\InsertQuestCondiction-" + haizz + ".sql", System.IO.FileMode.Append,
                         System.IO.FileAccess.Write, System.IO.FileShare.None);
-            StreamWriter StreamWriter_1 = new StreamWriter(fsShop);
-            StreamWriter_1.WriteLine(sql);
-            StreamWriter_1.Flush();
-            StreamWriter_1.Close();
+            StreamWriter writer = new StreamWriter(fsShop);
+            writer.WriteLine(sql);
+            writer.Flush();
+            writer.Close();
             fsShop.Close();
 
             return;
@@ -291,10 +291,10 @@ namespace bravedor
         {
             FileStream fsShop = new FileStream("Query\\InsertQuest_Goods-" + haizz + ".sql", System.IO.FileMode.Append,
                         System.IO.FileAccess.Write, System.IO.FileShare.None);
-            StreamWriter StreamWriter_1 = new StreamWriter(fsShop);
-            StreamWriter_1.WriteLine(sql);
-            StreamWriter_1.Flush();
-            StreamWriter_1.Close();
+            StreamWriter writer = new StreamWriter(fsShop);
+            writer.WriteLine(sql);
+            writer.Flush();
+            writer.Close();
             fsShop.Close();
 
             return;
@@ -304,10 +304,10 @@ namespace bravedor
         {
             FileStream fsShop = new FileStream("Query\\InsertBallConfig-" + haizz + ".sql", System.IO.FileMode.Append,
                         System.IO.FileAccess.Write, System.IO.FileShare.None);
-            StreamWriter StreamWriter_1 = new StreamWriter(fsShop);
-            StreamWriter_1.WriteLine(sql);
-            StreamWriter_1.Flush();
-            StreamWriter_1.Close();
+            StreamWriter writer = new StreamWriter(fsShop);
+            writer.WriteLine(sql);
+            writer.Flush();
+            writer.Close();
             fsShop.Close();
 
             return;
@@ -316,10 +316,10 @@ namespace bravedor
         {
             FileStream fsShop = new FileStream("Query\\InsertBallList-" + haizz + ".sql", System.IO.FileMode.Append,
                         System.IO.FileAccess.Write, System.IO.FileShare.None);
-            StreamWriter StreamWriter_1 = new StreamWriter(fsShop);
-            StreamWriter_1.WriteLine(sql);
-            StreamWriter_1.Flush();
-            StreamWriter_1.Close();
+            StreamWriter writer = new StreamWriter(fsShop);
+            writer.WriteLine(sql);
+            writer.Flush();
+            writer.Close();
             fsShop.Close();
 
             return;
@@ -328,10 +328,10 @@ namespace bravedor
         {
             FileStream fsShop = new FileStream("Query\\InsertShop-" + haizz + ".sql", System.IO.FileMode.Append,
                         System.IO.FileAccess.Write, System.IO.FileShare.None);
-            StreamWriter StreamWriter_1 = new StreamWriter(fsShop);
-            StreamWriter_1.WriteLine(sql);
-            StreamWriter_1.Flush();
-            StreamWriter_1.Close();
+            StreamWriter writer = new StreamWriter(fsShop);
+            writer.WriteLine(sql);
+            writer.Flush();
+            writer.Close();
             fsShop.Close();
 
             return;
@@ -340,10 +340,10 @@ namespace bravedor
         {
             FileStream fsShop = new FileStream("Query\\InsertRune-" + haizz + ".sql", System.IO.FileMode.Append,
                         System.IO.FileAccess.Write, System.IO.FileShare.None);
-            StreamWriter StreamWriter_1 = new StreamWriter(fsShop);
-            StreamWriter_1.WriteLine(sql);
-            StreamWriter_1.Flush();
-            StreamWriter_1.Close();
+            StreamWriter writer = new StreamWriter(fsShop);
+            writer.WriteLine(sql);
+            writer.Flush();
+            writer.Close();
             fsShop.Close();
 
             return;
@@ -352,10 +352,10 @@ namespace bravedor
         {
             FileStream fsShop = new FileStream("Query\\ShopGoodsShowList-" + haizz + ".sql", System.IO.FileMode.Append,
                         System.IO.FileAccess.Write, System.IO.FileShare.None);
-            StreamWriter StreamWriter_1 = new StreamWriter(fsShop);
-            StreamWriter_1.WriteLine(sql);
-            StreamWriter_1.Flush();
-            StreamWriter_1.Close();
+            StreamWriter writer = new StreamWriter(fsShop);
+            writer.WriteLine(sql);
+            writer.Flush();
+            writer.Close();
             fsShop.Close();
 
             return;
@@ -364,10 +364,10 @@ namespace bravedor
         {
             FileStream fsShop = new FileStream("Query\\GameMap-" + haizz + ".sql", System.IO.FileMode.Append,
                         System.IO.FileAccess.Write, System.IO.FileShare.None);
-            StreamWriter StreamWriter_1 = new StreamWriter(fsShop);
-            StreamWriter_1.WriteLine(sql);
-            StreamWriter_1.Flush();
-            StreamWriter_1.Close();
+            StreamWriter writer = new StreamWriter(fsShop);
+            writer.WriteLine(sql);
+            writer.Flush();
+            writer.Close();
             fsShop.Close();
 
             return;
@@ -376,10 +376,10 @@ namespace bravedor
         {
             FileStream fsShop = new FileStream("Query\\NPC_Info-" + haizz + ".sql", System.IO.FileMode.Append,
                         System.IO.FileAccess.Write, System.IO.FileShare.None);
-            StreamWriter StreamWriter_1 = new StreamWriter(fsShop);
-            StreamWriter_1.WriteLine(sql);
-            StreamWriter_1.Flush();
-            StreamWriter_1.Close();
+            StreamWriter writer = new StreamWriter(fsShop);
+            writer.WriteLine(sql);
+            writer.Flush();
+            writer.Close();
             fsShop.Close();
 
             return;
@@ -388,10 +388,10 @@ namespace bravedor
         {
             FileStream fsShop = new FileStream("Query\\Pet_Template_Info-" + haizz + ".sql", System.IO.FileMode.Append,
                         System.IO.FileAccess.Write, System.IO.FileShare.None);
-            StreamWriter StreamWriter_1 = new StreamWriter(fsShop);
-            StreamWriter_1.WriteLine(sql);
-            StreamWriter_1.Flush();
-            StreamWriter_1.Close();
+            StreamWriter writer = new StreamWriter(fsShop);
+            writer.WriteLine(sql);
+            writer.Flush();
+            writer.Close();
             fsShop.Close();
 
             return;
@@ -400,10 +400,10 @@ namespace bravedor
         {
             FileStream fsShop = new FileStream(FileName, System.IO.FileMode.Append,
                         System.IO.FileAccess.Write, System.IO.FileShare.None);
-            StreamWriter StreamWriter_1 = new StreamWriter(fsShop);
-            StreamWriter_1.WriteLine(sql);
-            StreamWriter_1.Flush();
-            StreamWriter_1.Close();
+            StreamWriter writer = new StreamWriter(fsShop);
+            writer.WriteLine(sql);
+            writer.Flush();
+            writer.Close();
             fsShop.Close();
 
             return;
@@ -412,10 +412,10 @@ namespace bravedor
         {
             FileStream fsShop = new FileStream("Query\\Pet_Skill_Info-" + haizz + ".sql", System.IO.FileMode.Append,
                         System.IO.FileAccess.Write, System.IO.FileShare.None);
-            StreamWriter StreamWriter_1 = new StreamWriter(fsShop);
-            StreamWriter_1.WriteLine(sql);
-            StreamWriter_1.Flush();
-            StreamWriter_1.Close();
+            StreamWriter writer = new StreamWriter(fsShop);
+            writer.WriteLine(sql);
+            writer.Flush();
+            writer.Close();
             fsShop.Close();
 
             return;
@@ -424,10 +424,10 @@ namespace bravedor
         {
             FileStream fsShop = new FileStream("Query\\Pet_Skill_Element_Info-" + haizz + ".sql", System.IO.FileMode.Append,
                         System.IO.FileAccess.Write, System.IO.FileShare.None);
-            StreamWriter StreamWriter_1 = new StreamWriter(fsShop);
-            StreamWriter_1.WriteLine(sql);
-            StreamWriter_1.Flush();
-            StreamWriter_1.Close();
+            StreamWriter writer = new StreamWriter(fsShop);
+            writer.WriteLine(sql);
+            writer.Flush();
+            writer.Close();
             fsShop.Close();
 
             return;
@@ -436,10 +436,10 @@ namespace bravedor
         {
             FileStream fsShop = new FileStream("Query\\Pet_Skill_Template_Info-" + haizz + ".sql", System.IO.FileMode.Append,
                         System.IO.FileAccess.Write, System.IO.FileShare.None);
-            StreamWriter StreamWriter_1 = new StreamWriter(fsShop);
-            StreamWriter_1.WriteLine(sql);
-            StreamWriter_1.Flush();
-            StreamWriter_1.Close();
+            StreamWriter writer = new StreamWriter(fsShop);
+            writer.WriteLine(sql);
+            writer.Flush();
+            writer.Close();
             fsShop.Close();
 
             return;
@@ -448,10 +448,10 @@ namespace bravedor
         {
             FileStream fsShop = new FileStream("Query\\ItemStrengThenGoods-" + haizz + ".sql", System.IO.FileMode.Append,
                         System.IO.FileAccess.Write, System.IO.FileShare.None);
-            StreamWriter StreamWriter_1 = new StreamWriter(fsShop);
-            StreamWriter_1.WriteLine(sql);
-            StreamWriter_1.Flush();
-            StreamWriter_1.Close();
+            StreamWriter writer = new StreamWriter(fsShop);
+            writer.WriteLine(sql);
+            writer.Flush();
+            writer.Close();
             fsShop.Close();
 
             return;
