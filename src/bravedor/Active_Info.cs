@@ -529,8 +529,8 @@ namespace bravedor
                     (Content == null ? "NULL" : "N'" + Content.Replace("'", "''") + "'")  + ", " +
                     (AwardContent == null ? "NULL" : "N'" + AwardContent.Replace("'", "''") + "'")  + ", " +
                     "'" + HasKey + "'" + ", " +
-                    ((StartDate==DateTime.MinValue)?"NULL":"'"+StartDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + ", " +
-                    ((EndDate==DateTime.MinValue)?"NULL":"'"+EndDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + ", " +
+                    StartDate.ToScriptDate() + ", " +
+                    EndDate.ToScriptDate() + ", " +
                     "'" + IsOnly + "'" + ", " +
                     "'" + Type + "'" + ", " +
                     (ActionTimeContent == null ? "NULL" : "N'" + ActionTimeContent.Replace("'", "''") + "'")  + ", " +
@@ -560,8 +560,8 @@ namespace bravedor
                     ", [Content] = " + (Content == null ? "NULL" : "N'" + Content.Replace("'", "''") + "'") + 
                     ", [AwardContent] = " + (AwardContent == null ? "NULL" : "N'" + AwardContent.Replace("'", "''") + "'") + 
                     ", [HasKey] = " + "'" + HasKey + "'" + 
-                    ", [StartDate] = " + ((StartDate==DateTime.MinValue)?"NULL":"'"+StartDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + 
-                    ", [EndDate] = " + ((EndDate==DateTime.MinValue)?"NULL":"'"+EndDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + 
+                    ", [StartDate] = " + StartDate.ToScriptDate() + 
+                    ", [EndDate] = " + EndDate.ToScriptDate() + 
                     ", [IsOnly] = " + "'" + IsOnly + "'" + 
                     ", [Type] = " + "'" + Type + "'" + 
                     ", [ActionTimeContent] = " + (ActionTimeContent == null ? "NULL" : "N'" + ActionTimeContent.Replace("'", "''") + "'") + 

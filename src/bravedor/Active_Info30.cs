@@ -550,9 +550,9 @@ namespace bravedor
 					", "+
 					"'"+HasKey.ToString()+"'"+
 					", "+
-					((StartDate==DateTime.MinValue)?"NULL":"'"+StartDate.ToString("yyyy-MM-dd HH:mm:ss")+"'")+
+					StartDate.ToScriptDate()+
 					", "+
-					((EndDate==DateTime.MinValue)?"NULL":"'"+EndDate.ToString("yyyy-MM-dd HH:mm:ss")+"'")+
+					EndDate.ToScriptDate()+
 					", "+
 					"N'"+(IsOnly?1:0)+"'"+
 					", "+
@@ -580,9 +580,9 @@ namespace bravedor
 					", [HasKey] = "+
 					"'"+HasKey.ToString()+"'"+
 					", [StartDate] = "+
-					((StartDate==DateTime.MinValue)?"NULL":"'"+StartDate.ToString("yyyy-MM-dd HH:mm:ss")+"'")+
+					StartDate.ToScriptDate()+
 					", [EndDate] = "+
-					((EndDate==DateTime.MinValue)?"NULL":"'"+EndDate.ToString("yyyy-MM-dd HH:mm:ss")+"'")+
+					EndDate.ToScriptDate()+
 					", [IsOnly] = "+
 					"N'"+(IsOnly?1:0)+"'"+
 					", [Type] = "+

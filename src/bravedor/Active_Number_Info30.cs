@@ -338,7 +338,7 @@ namespace bravedor
                 // becomes N'O''Neil'. The numbers are written in quotes and converted by the
                 // server. An unset GetDate is written as NULL, as Create sends it.
                 string strSql = "INSERT INTO [Active_Number] ([AwardID],[ActiveID],[PullDown],[GetDate],[UserID],[Mark]) " +
-                " VALUES (" + (AwardID == null ? "NULL" : "N'" + AwardID.Replace("'", "''") + "'") + ", '" + ActiveID + "', N'" + (PullDown ? 1 : 0) + "', " + ((GetDate==DateTime.MinValue)?"NULL":"'"+GetDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + ", '" + UserID + "', '" + Mark + "');";
+                " VALUES (" + (AwardID == null ? "NULL" : "N'" + AwardID.Replace("'", "''") + "'") + ", '" + ActiveID + "', N'" + (PullDown ? 1 : 0) + "', " + GetDate.ToScriptDate() + ", '" + UserID + "', '" + Mark + "');";
 			    return strSql;
 			}
 		}
@@ -353,7 +353,7 @@ namespace bravedor
                 // The WHERE clause uses the loaded or saved code, the same as Update. When that code
                 // is null the text ends in "= NULL" and the statement matches no row.
                 string strSql = "UPDATE [Active_Number] SET [AwardID] = " + (AwardID == null ? "NULL" : "N'" + AwardID.Replace("'", "''") + "'") +
-                ", [ActiveID] = '" + ActiveID + "', [PullDown] = N'" + (PullDown ? 1 : 0) + "', [GetDate] = " + ((GetDate==DateTime.MinValue)?"NULL":"'"+GetDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + ", [UserID] = '" + UserID + "', [Mark] = '" + Mark + "' WHERE AwardID = " + (m_strOldAwardID == null ? "NULL" : "N'" + m_strOldAwardID.Replace("'", "''") + "'");
+                ", [ActiveID] = '" + ActiveID + "', [PullDown] = N'" + (PullDown ? 1 : 0) + "', [GetDate] = " + GetDate.ToScriptDate() + ", [UserID] = '" + UserID + "', [Mark] = '" + Mark + "' WHERE AwardID = " + (m_strOldAwardID == null ? "NULL" : "N'" + m_strOldAwardID.Replace("'", "''") + "'");
                 return strSql;
             }
         }

@@ -984,8 +984,8 @@ namespace bravedor
 						("'"+Rands+"'") + ", " +
 						("'"+RandDouble+"'") + ", " +
 						("N'" + (TimeMode?1:0) + "'") + ", " +
-						(StartDate==System.DateTime.MinValue?"NULL":"'"+StartDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + ", " +
-						(EndDate==System.DateTime.MinValue?"NULL":"'"+EndDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + ", " +
+						StartDate.ToScriptDate() + ", " +
+						EndDate.ToScriptDate() + ", " +
 						("'"+MapID+"'") + ", " +
 						("N'" + (AutoEquip?1:0) + "'") + ", " +
 						("'"+OneKeyFinishNeedMoney+"'") + ", " +
@@ -1033,8 +1033,8 @@ namespace bravedor
 						("'"+Rands+"'") + ", [RandDouble] = " +
 						("'"+RandDouble+"'") + ", [TimeMode] = " +
 						("N'" + (TimeMode?1:0) + "'") + ", [StartDate] = " +
-						(StartDate==System.DateTime.MinValue?"NULL":"'"+StartDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + ", [EndDate] = " +
-						(EndDate==System.DateTime.MinValue?"NULL":"'"+EndDate.ToString("yyyy-MM-dd HH:mm:ss")+"'") + ", [MapID] = " +
+						StartDate.ToScriptDate() + ", [EndDate] = " +
+						EndDate.ToScriptDate() + ", [MapID] = " +
 						("'"+MapID+"'") + ", [AutoEquip] = " +
 						("N'" + (AutoEquip?1:0) + "'") + ", [OneKeyFinishNeedMoney] = " +
 						("'"+OneKeyFinishNeedMoney+"'") + ", [Rank] = " +

@@ -1035,7 +1035,7 @@ namespace bravedor
 							", " + "'" + Property8 + "'" + 
 							", " + "'" + Valid + "'" + 
 							", " + "'" + Count + "'" + 
-							", " + ((AddTime==DateTime.MinValue)?"NULL":"'"+AddTime.ToString("yyyy-MM-dd HH:mm:ss")+"'") + 
+							", " + AddTime.ToScriptDate() + 
 							", " + "'" + BindType + "'" + 
 							", " + "'" + FusionType + "'" + 
 							", " + "'" + FusionRate + "'" + 
@@ -1091,7 +1091,7 @@ namespace bravedor
                             ", [Property8] = " + "'" + Property8 + "'" + 
                             ", [Valid] = " + "'" + Valid + "'" + 
                             ", [Count] = " + "'" + Count + "'" + 
-                            ", [AddTime] = " + ((AddTime==DateTime.MinValue)?"NULL":"'"+AddTime.ToString("yyyy-MM-dd HH:mm:ss")+"'") + 
+                            ", [AddTime] = " + AddTime.ToScriptDate() + 
                             ", [BindType] = " + "'" + BindType + "'" + 
                             ", [FusionType] = " + "'" + FusionType + "'" + 
                             ", [FusionRate] = " + "'" + FusionRate + "'" + 

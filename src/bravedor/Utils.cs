@@ -536,6 +536,15 @@ namespace bravedor
             return dteTime;
         }
 
+        /// <summary>
+        /// A date as the script properties write it: quoted yyyy-MM-dd HH:mm:ss, or NULL for
+        /// DateTime.MinValue (an unset date), as Create and Update store it.
+        /// </summary>
+        public static string ToScriptDate(this DateTime dteTime)
+        {
+            return dteTime == DateTime.MinValue ? "NULL" : "'" + dteTime.ToString("yyyy-MM-dd HH:mm:ss") + "'";
+        }
+
         public static DateTime ToEndDate(this DateTime dteTime)
         {
             dteTime = dteTime.AddSeconds(59 - dteTime.Second);
