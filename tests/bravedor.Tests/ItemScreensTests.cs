@@ -42,6 +42,19 @@ namespace bravedor.Tests
         }
 
         [Fact]
+        public void GiAddsAnItemTemplateWithItsTransferFlag()
+        {
+            int id = NewId();
+            Ui.Run(() =>
+            {
+                Gi f = Ui.Open(new Gi());
+                Ui.OnDialog<FrmShop_Goods>(d => { F<TextEdit>(d, "txtTemplateID").Text = id.ToString(); F<TextEdit>(d, "txtCanTransfer").Text = "1"; Click(d, "btnSave"); });
+                Click(f, "btnAdd");
+            });
+            Assert.Equal(1, new Shop_Goods_Info(id).CanTransfer);
+        }
+
+        [Fact]
         public void EditshopEditsAndDeletesTheFocusedOffer()
         {
             int id = NewId();
