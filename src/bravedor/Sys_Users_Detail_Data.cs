@@ -350,7 +350,7 @@ namespace bravedor
         public static DataTable GetListByEscape(int iEscape)
         {
             string strCon = ConnectDataBase.ConnectionString;
-            string strCmd = "SELECT * FROM [Sys_Users_Detail] WHERE Escape=@Escape";
+            string strCmd = "SELECT * FROM [Sys_Users_Detail] WHERE [Escape]=@Escape";
             SqlConnection sqlcon = new SqlConnection(strCon);
             sqlcon.Open();
             try
