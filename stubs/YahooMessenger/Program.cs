@@ -4,7 +4,8 @@
 //   the one bot id and password it was started with, anything else refused), /config/pwtoken_login
 //   (Y, T and crumb cookies), and for runs: /send?from=NICK&text=TEXT (a message to the bot as NICK),
 //   /received?nick=NICK (what the bot sent NICK, one message a line), /status (bot signed in or not).
-//   Chat (port 5050): YMSG packets: challenge (0x57), login (0x54) accepted with 0x55, messages (6).
+//   Chat (port 5050): YMSG packets: challenge (0x57), login (0x54: cookies, and in 307 the MD5 of crumb
+//   and challenge in Base64 with "._-" for "+/=") accepted with 0x55, messages (6).
 // Usage: YahooMessenger BOTID PASSWORD [HTTPPORT] [CHATPORT]
 using System;
 using System.Collections.Generic;
@@ -59,6 +60,11 @@ static class Program
         var b = new StringBuilder();
         for (int i = 0; i < length; i++) b.Append(chars[RandomNumberGenerator.GetInt32(chars.Length)]);
         return b.ToString();
+    }
+
+    static string LoginHash(string text)
+    {
+        return Convert.ToBase64String(MD5.HashData(Encoding.ASCII.GetBytes(text))).Replace("+", ".").Replace("/", "_").Replace("=", "-");
     }
 
     static void Serve(HttpListenerContext ctx)
@@ -232,7 +238,7 @@ static class Program
                             && challengeCookies.TryGetValue(challenge, out cookies)
                             && f.TryGetValue("277", out v) && v == cookies[0]
                             && f.TryGetValue("278", out v) && v == cookies[1]
-                            && f.TryGetValue("307", out v) && v != "";
+                            && f.TryGetValue("307", out v) && v == LoginHash(cookies[2] + challenge);
                         if (!ok)
                         {
                             Console.WriteLine("chat: login refused for " + user);

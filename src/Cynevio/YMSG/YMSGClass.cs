@@ -109,7 +109,8 @@ namespace  Cynevio.YMSG
         }
         private string MAC64(string inputStr)
         {
-            string Str = Convert.ToBase64String(Encoding.Default.GetBytes(inputStr));
+            // MD5 gives one code page 1252 char a byte, so the same code page turns them back.
+            string Str = Convert.ToBase64String(Encoding.GetEncoding(1252).GetBytes(inputStr));
             // For example, Base64 "ab+/==" becomes "ab._--".
             return Str.Replace("+", ".").Replace("/", "_").Replace("=", "-");
         }
