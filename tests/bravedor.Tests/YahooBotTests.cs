@@ -1,11 +1,14 @@
 using System;
+using System.Collections.Concurrent;
 using System.Data;
 using System.Linq;
 using System.Net;
+using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using bravedor.Khac;
+using Cynevio.YMSG;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using Xunit;
@@ -83,6 +86,36 @@ namespace bravedor.Tests
 
                 ((SimpleButton)form.Controls.Find("btnLogout", true)[0]).PerformClick();
             });
+        }
+
+        [Fact]
+        public void TwoPacketsInOneReadAndAPacketSplitOverTwoEachReachTheClientWhole()
+        {
+            TcpListener server = new TcpListener(IPAddress.Loopback, 0);
+            server.Start();
+            BlockingCollection<byte[]> arrived = new BlockingCollection<byte[]>();
+            SocketClient client = new SocketClient(((IPEndPoint)server.LocalEndpoint).Port) { IP = "127.0.0.1" };
+            client.onDataArrival += (text, count, data) => arrived.Add(data);
+            client.Connect();
+            byte[] a = new YMSGClass().GetPacketLogin("first").Select(c => (byte)c).ToArray();
+            byte[] b = new YMSGClass().GetPacketLogin("second").Select(c => (byte)c).ToArray();
+            using (TcpClient peer = server.AcceptTcpClient())
+            {
+                NetworkStream stream = peer.GetStream();
+                stream.Write(a.Concat(b).ToArray(), 0, a.Length + b.Length);
+                Thread.Sleep(300);
+                stream.Write(a, 0, 10);
+                Thread.Sleep(300);
+                stream.Write(a, 10, a.Length - 10);
+                byte[] packet;
+                foreach (byte[] expected in new[] { a, b, a })
+                {
+                    Assert.True(arrived.TryTake(out packet, 5000));
+                    Assert.Equal(expected, packet);
+                }
+                client.disconnect();
+            }
+            server.Stop();
         }
 
         [Fact]

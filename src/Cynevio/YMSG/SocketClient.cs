@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -17,6 +18,8 @@ namespace Cynevio.YMSG
         private int m_iPort;
 
         private byte[] m_byteData = new byte[BUFFER_SIZE];
+        // The bytes of a packet whose end has not arrived yet.
+        private byte[] m_bytePending = new byte[0];
 
         private Socket m_sktClient = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
 
@@ -92,17 +95,35 @@ namespace Cynevio.YMSG
                 // it, so the receive loop ends.
                 if (read > 0)
                 { 
-                    byte[] data = new byte[read];
-                    Buffer.BlockCopy(m_byteData, 0, data, 0, read);
+                    byte[] data = new byte[m_bytePending.Length + read];
+                    Buffer.BlockCopy(m_bytePending, 0, data, 0, m_bytePending.Length);
+                    Buffer.BlockCopy(m_byteData, 0, data, m_bytePending.Length, read);
                     Array.Clear(m_byteData, 0, m_byteData.Length);
-                    // Code page 1252 text is passed along with the raw bytes for handlers that
-                    // need exact values.
-                    string _data = Encoding.GetEncoding(1252).GetString(data);
+                    // A read can hold several packets, or end inside one. Each whole packet (the
+                    // 20-byte header, whose bytes 8 and 9 give the body's length, and the body) is
+                    // handed on alone; the rest waits for the next read.
+                    List<byte[]> packets = new List<byte[]>();
+                    int start = 0;
+                    while (data.Length - start >= 20 && data.Length - start >= 20 + data[start + 8] * 256 + data[start + 9])
+                    {
+                        byte[] packet = new byte[20 + data[start + 8] * 256 + data[start + 9]];
+                        Buffer.BlockCopy(data, start, packet, 0, packet.Length);
+                        packets.Add(packet);
+                        start += packet.Length;
+                    }
+                    m_bytePending = new byte[data.Length - start];
+                    Buffer.BlockCopy(data, start, m_bytePending, 0, m_bytePending.Length);
                     // The bytes were copied out and the buffer cleared before this line because
                     // the next receive writes into the same m_byteData. The handler runs after the
                     // receive is re-posted.
                     m_sktRecept.BeginReceive(m_byteData, 0, BUFFER_SIZE, SocketFlags.None, new AsyncCallback(sockDataArrival), m_sktRecept);
-                    if (onDataArrival != null) onDataArrival(_data, data.Length, data);
+                    foreach (byte[] packet in packets)
+                    {
+                        // Code page 1252 text is passed along with the raw bytes for handlers that
+                        // need exact values.
+                        string _data = Encoding.GetEncoding(1252).GetString(packet);
+                        if (onDataArrival != null) onDataArrival(_data, packet.Length, packet);
+                    }
                 }
             } 
             catch (Exception _e)
