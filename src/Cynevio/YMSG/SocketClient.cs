@@ -104,9 +104,11 @@ namespace Cynevio.YMSG
                     // handed on alone; the rest waits for the next read.
                     List<byte[]> packets = new List<byte[]>();
                     int start = 0;
-                    while (data.Length - start >= 20 && data.Length - start >= 20 + data[start + 8] * 256 + data[start + 9])
+                    while (data.Length - start >= 20)
                     {
-                        byte[] packet = new byte[20 + data[start + 8] * 256 + data[start + 9]];
+                        int length = 20 + data[start + 8] * 256 + data[start + 9];
+                        if (data.Length - start < length) break;
+                        byte[] packet = new byte[length];
                         Buffer.BlockCopy(data, start, packet, 0, packet.Length);
                         packets.Add(packet);
                         start += packet.Length;
